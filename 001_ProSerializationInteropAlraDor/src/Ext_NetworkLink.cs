@@ -40,7 +40,7 @@ namespace Pro.SerializationInterop.AlraDor
                 new FileDescriptor[]
                 {
                     ApplicationInfoReflection.Descriptor,
-                    global::TorneLix.CustomOptionsReflection.Descriptor,
+                    global::Rv.Data.CustomOptionsReflection.Descriptor,
                     ProApiReflection.Descriptor
                 },
                 new GeneratedClrTypeInfo(null, null, new GeneratedClrTypeInfo[]

@@ -36,7 +36,7 @@ namespace Pro.SerializationInterop.AlraDor {
       // can resolve. The property names map to the message's fields by position, so their order
       // must follow the field order in the descriptor.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Rv.Data.CustomOptionsReflection.Descriptor, global::UuidReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Rv.Data.CustomOptionsReflection.Descriptor, global::Pro.SerializationInterop.AlraDor.UuidReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Pro.SerializationInterop.AlraDor.TemplateIdentification), global::Pro.SerializationInterop.AlraDor.TemplateIdentification.Parser, new[]{ "Uuid", "Name", "SlideUuid", "SlideName", "SlideIndex" }, null, null, null, null)
           }));

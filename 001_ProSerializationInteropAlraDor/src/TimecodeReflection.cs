@@ -39,7 +39,7 @@ namespace Pro.SerializationInterop.AlraDor {
       // follow the message's field order, since the library pairs names with fields by position.
       // Reordering either breaks reflection over TimecodeSettings.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Pro.SerializationInterop.GarviRo.UuidReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Pro.SerializationInterop.AlraDor.UuidReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Pro.SerializationInterop.AlraDor.TimecodeSettings), global::Pro.SerializationInterop.AlraDor.TimecodeSettings.Parser, new[]{ "DeviceIdentifier", "Channel", "Format", "Offset", "PlaylistIdentifier", "IsActive" }, null, new[]{ typeof(global::Pro.SerializationInterop.AlraDor.TimecodeSettings.Types.Format) }, null, null)
           }));

@@ -426,7 +426,7 @@ namespace Pro.SerializationInterop.AlraDor.MediaManagement.v2 {
             "dGEuTWVkaWFNYW5hZ2VtZW50LnYyugIaUlZEYXRhX01lZGlhTWFuYWdlbWVu",
             "dF92Ml9iBnByb3RvMw=="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Pro.SerializationInterop.AlraDor.Effects.EffectsReflection.Descriptor, global::Pro.SerializationInterop.AlraDor.AlphaType.AlphaTypeReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Pro.SerializationInterop.AlraDor.EffectsReflection.Descriptor, global::Pro.SerializationInterop.AlraDor.AlphaTypeReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority), typeof(global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.SeatType), }, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.ProductInformation), global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.ProductInformation.Parser, new[]{ "ProductName", "MajorVersion", "MinorVersion", "PatchVersion", "BuildNumber", "BuildDate" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.FeatureFlags), global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.FeatureFlags.Parser, new[]{ "Flags" }, null, null, null, null),
