@@ -77,20 +77,6 @@ namespace Pro.SerializationInterop.AlraDor {
     public const int FocusedPlaylistTimelineStatusFieldNumber = 40;
 
     /// <summary>
-    /// Holds whichever request is set, typed as object because every case shares this one slot.
-    /// Only requestCase_ says how to read it, so the two must always be written together. Setting
-    /// any request property replaces the one stored before, so a message never carries two
-    /// requests.
-    /// </summary>
-    private object request_;
-    /// <summary>
-    /// Kept in step with request_ by every setter. It reads None when nothing is set or when the
-    /// last setter was given null. Getters test it before casting, so a stored value is never read
-    /// back as the wrong type.
-    /// </summary>
-    private RequestOneofCase requestCase_;
-
-    /// <summary>
     /// One shared parser creates and fills new instances of this message from protocol-buffer
     /// bytes.
     /// </summary>
@@ -178,13 +164,6 @@ namespace Pro.SerializationInterop.AlraDor {
       // serialised again then keeps data written by a newer peer instead of dropping it. The null
       // case is passed straight to UnknownFieldSet.Clone.
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public API_v1_Playlist_Request Clone() {
-      // Returns an independent deep copy through the copy constructor, including unknown fields.
-      return new API_v1_Playlist_Request(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

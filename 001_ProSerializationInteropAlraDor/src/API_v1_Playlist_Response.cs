@@ -138,19 +138,6 @@ namespace Pro.SerializationInterop.AlraDor {
     public const int FocusedPlaylistTimelineStatusFieldNumber = 40;
 
     private pb::UnknownFieldSet _unknownFields;
-    /// <summary>
-    /// Holds the one active answer of the response oneof, typed as object because the candidate
-    /// types differ. responseCase_ records which member is active, and every typed getter checks
-    /// that tag before it casts. The two fields must always change together. Writing response_ on
-    /// its own would let a getter cast an object to the wrong type.
-    /// </summary>
-    private object response_;
-    /// <summary>
-    /// Tag for the value in response_. It starts at None, so a new message reports no answer and
-    /// every typed getter returns null. Equality, hashing, size and serialization in the generated
-    /// class rely on this tag to choose which member to handle.
-    /// </summary>
-    private ResponseOneofCase responseCase_;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -314,14 +301,6 @@ namespace Pro.SerializationInterop.AlraDor {
       // newer sender and then cloned still writes those bytes back out, so a round trip through
       // this class keeps them.
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public API_v1_Playlist_Response Clone() {
-      // Clone is a deep copy through the copy constructor. Only the single active oneof member and
-      // the unknown fields exist to copy.
-      return new API_v1_Playlist_Response(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
