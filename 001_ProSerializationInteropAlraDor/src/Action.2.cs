@@ -8,7 +8,7 @@ using scg = global::System.Collections.Generic;
 namespace Pro.SerializationInterop.AlraDor {
 
   public sealed partial class Action : pb::IMessage<Action>
-      , scg::IEquatable<Action>
+      , global::System.IEquatable<Action>
       , pb::IDeepCloneable<Action>
   {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -667,9 +667,9 @@ namespace Pro.SerializationInterop.AlraDor {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-          // Index 2 is this message's position among Action's nested types. It shifts if the
+          // Index 21 is this message's position among Action's nested types. It shifts if the
           // nested messages are reordered in the schema.
-          get { return global::Pro.SerializationInterop.AlraDor.Action.Descriptor.NestedTypes[2]; }
+          get { return global::Pro.SerializationInterop.AlraDor.Action.Descriptor.NestedTypes[21]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

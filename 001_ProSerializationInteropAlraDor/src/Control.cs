@@ -9,19 +9,6 @@ namespace Pro.SerializationInterop.AlraDor
     public sealed partial class Graphics : pb::IMessage<Graphics> {
     public static partial class Types {
     public sealed partial class Fill : pb::IMessage<Fill> {
-      /// <summary>Enum of possible cases for the "FillType" oneof.</summary>
-      public enum FillTypeOneofCase {
-        /// <summary>
-        /// The values equal the proto field numbers of the oneof members. 4 is absent because field
-        /// 4 is the Enable flag, which sits outside the oneof.
-        /// </summary>
-        None = 0,
-        Color = 1,
-        Gradient = 2,
-        Media = 3,
-        BackgroundEffect = 5,
-      }
-
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
       public void MergeFrom(Fill other) {

@@ -223,20 +223,6 @@ public sealed partial class Media : pb::IMessage<Media>, pb::IMessage, global::S
       #endregion
     }
   }
-
-  /// <summary>
-  /// Each value equals the field number of the matching oneof member, which is why the values skip;
-  /// None means no member is set.
-  /// </summary>
-  public enum TypePropertiesOneofCase {
-    None = 0,
-    Audio = 4,
-    Image = 5,
-    Video = 6,
-    LiveVideo = 7,
-    WebContent = 8,
-    HlsStream = 12,
-  }
 }
 #endregion
 }

@@ -126,10 +126,10 @@ namespace Pro.SerializationInterop.AlraDor
                     if (attributes_ != null) hash ^= Attributes.GetHashCode();
                     if (shadow_ != null) hash ^= Shadow.GetHashCode();
                     if (RtfData.Length != 0) hash ^= RtfData.GetHashCode();
-                    // Superscript is treated as the unset value here, and so are the matching
+                    // Top is treated as the unset value here, and so are the matching
                     // checks in WriteTo, CalculateSize and MergeFrom. All four must use the same
                     // default.
-                    if (VerticalAlignment != Types.VerticalAlignment.Superscript) hash ^= VerticalAlignment.GetHashCode();
+                    if (VerticalAlignment != Types.VerticalAlignment.Top) hash ^= VerticalAlignment.GetHashCode();
                     if (ScaleBehavior != Types.ScaleBehavior.None) hash ^= ScaleBehavior.GetHashCode();
                     if (margins_ != null) hash ^= Margins.GetHashCode();
                     if (IsSuperscriptStandardized != false) hash ^= IsSuperscriptStandardized.GetHashCode();
@@ -169,9 +169,9 @@ namespace Pro.SerializationInterop.AlraDor
                         output.WriteRawTag(42);
                         output.WriteBytes(RtfData);
                     }
-                    // A VerticalAlignment of Superscript is left off the wire. A receiver
+                    // A VerticalAlignment of Top is left off the wire. A receiver
                     // therefore sees it only through its own default for field 6.
-                    if (VerticalAlignment != Types.VerticalAlignment.Superscript) {
+                    if (VerticalAlignment != Types.VerticalAlignment.Top) {
                         output.WriteRawTag(48);
                         output.WriteEnum((int) VerticalAlignment);
                     }
@@ -224,7 +224,7 @@ namespace Pro.SerializationInterop.AlraDor
                     if (RtfData.Length != 0) {
                         size += 1 + pb::CodedOutputStream.ComputeBytesSize(RtfData);
                     }
-                    if (VerticalAlignment != Types.VerticalAlignment.Superscript) {
+                    if (VerticalAlignment != Types.VerticalAlignment.Top) {
                         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) VerticalAlignment);
                     }
                     if (ScaleBehavior != Types.ScaleBehavior.None) {
@@ -276,11 +276,11 @@ namespace Pro.SerializationInterop.AlraDor
                         Shadow.MergeFrom(other.Shadow);
                     }
                     // Scalars copy only when the source holds a non-default value. A merge
-                    // therefore never resets a field to empty, Superscript, None or false.
+                    // therefore never resets a field to empty, Top, None or false.
                     if (other.RtfData.Length != 0) {
                         RtfData = other.RtfData;
                     }
-                    if (other.VerticalAlignment != Types.VerticalAlignment.Superscript) {
+                    if (other.VerticalAlignment != Types.VerticalAlignment.Top) {
                         VerticalAlignment = other.VerticalAlignment;
                     }
                     if (other.ScaleBehavior != Types.ScaleBehavior.None) {

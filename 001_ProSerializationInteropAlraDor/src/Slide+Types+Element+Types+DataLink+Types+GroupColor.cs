@@ -38,7 +38,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 }
 
                 /// <summary>
-                /// A new instance has the default group source, GsourcePresentation.
+                /// A new instance has the default group source, CurrentSlide.
                 /// </summary>
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 [global::System.Runtime.CompilerServices.CompilerGenerated]
@@ -68,9 +68,9 @@ namespace Pro.SerializationInterop.AlraDor {
                 /// <summary>Field number for the "group_source" field.</summary>
                 public const int GroupSourceFieldNumber = 1;
                 /// <summary>
-                /// GsourcePresentation is the default and the value that counts as "not set".
+                /// CurrentSlide is the default and the value that counts as "not set".
                 /// </summary>
-                private global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.GroupSourceType groupSource_ = global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.GroupSourceType.GsourcePresentation;
+                private global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.GroupSourceType groupSource_ = global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.GroupSourceType.CurrentSlide;
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 [global::System.Runtime.CompilerServices.CompilerGenerated]
                 [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

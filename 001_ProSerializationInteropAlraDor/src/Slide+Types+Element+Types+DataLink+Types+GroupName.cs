@@ -68,9 +68,9 @@ namespace Pro.SerializationInterop.AlraDor {
                 /// <summary>Field number for the "group_source" field.</summary>
                 public const int GroupSourceFieldNumber = 1;
                 /// <summary>
-                /// Starts at GsourcePresentation, the value that is treated as "not set".
+                /// Starts at CurrentSlide, the value that is treated as "not set".
                 /// </summary>
-                private global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.GroupSourceType groupSource_ = global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.GroupSourceType.GsourcePresentation;
+                private global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.GroupSourceType groupSource_ = global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.GroupSourceType.CurrentSlide;
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 [global::System.Runtime.CompilerServices.CompilerGenerated]
                 [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -110,9 +110,9 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
                 public override int GetHashCode() {
                   // The default source is left out of the hash, so an unset message and an
-                  // explicit GsourcePresentation hash the same, matching Equals.
+                  // explicit CurrentSlide hash the same, matching Equals.
                   int hash = 1;
-                  if (GroupSource != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.GroupSourceType.GsourcePresentation) hash ^= GroupSource.GetHashCode();
+                  if (GroupSource != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.GroupSourceType.CurrentSlide) hash ^= GroupSource.GetHashCode();
                   if (_unknownFields != null) {
                     hash ^= _unknownFields.GetHashCode();
                   }
@@ -131,8 +131,8 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
                 public void WriteTo(pb::CodedOutputStream output) {
                   // Tag 8 is field 1 as a varint (1 << 3 | 0). The default source is never
-                  // written, so it reads back as GsourcePresentation.
-                  if (GroupSource != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.GroupSourceType.GsourcePresentation) {
+                  // written, so it reads back as CurrentSlide.
+                  if (GroupSource != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.GroupSourceType.CurrentSlide) {
                     output.WriteRawTag(8);
                     output.WriteEnum((int) GroupSource);
                   }
@@ -150,7 +150,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
                 public int CalculateSize() {
                   int size = 0;
-                  if (GroupSource != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.GroupSourceType.GsourcePresentation) {
+                  if (GroupSource != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.GroupSourceType.CurrentSlide) {
                     size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) GroupSource);
                   }
                   if (_unknownFields != null) {
@@ -168,7 +168,7 @@ namespace Pro.SerializationInterop.AlraDor {
                     return;
                   }
                   // A default source in other cannot reset a non-default one here.
-                  if (other.GroupSource != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.GroupSourceType.GsourcePresentation) {
+                  if (other.GroupSource != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.GroupSourceType.CurrentSlide) {
                     GroupSource = other.GroupSource;
                   }
                   _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -25,7 +25,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                 public int CalculateSize() {
                   int size = 0;
-                  if (SourceSlide != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.SlideSourceType.SourceSlide) {
+                  if (SourceSlide != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.SlideSourceType.CurrentSlide) {
                     // Every tag here fits in one byte, since field numbers 1 to 15 fit in a single
                     // varint byte whatever the wire type. Enums are encoded as int32 varints: a
                     // value of 1 costs 1 + 1 = 2 bytes, 200 costs 1 + 2 = 3, and a negative value
@@ -68,7 +68,7 @@ namespace Pro.SerializationInterop.AlraDor {
                   if (other == null) {
                     return;
                   }
-                  if (other.SourceSlide != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.SlideSourceType.SourceSlide) {
+                  if (other.SourceSlide != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.SlideSourceType.CurrentSlide) {
                     SourceSlide = other.SourceSlide;
                   }
                   if (other.SourceOption != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.SlideText.Types.TextSourceOption.Text) {
@@ -259,7 +259,7 @@ namespace Pro.SerializationInterop.AlraDor {
                   // the wire. A message with all defaults and no unknown fields hashes to 1. Equal
                   // messages always get equal hashes, because Equals compares the same values.
                   int hash = 1;
-                  if (SourceSlide != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.SlideSourceType.SourceSlide) hash ^= SourceSlide.GetHashCode();
+                  if (SourceSlide != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.SlideSourceType.CurrentSlide) hash ^= SourceSlide.GetHashCode();
                   if (_unknownFields != null) {
                     hash ^= _unknownFields.GetHashCode();
                   }
@@ -281,7 +281,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                 public void WriteTo(pb::CodedOutputStream output) {
-                  if (SourceSlide != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.SlideSourceType.SourceSlide) {
+                  if (SourceSlide != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.SlideSourceType.CurrentSlide) {
                     // Tag 8 is field 1 as a varint.
                     output.WriteRawTag(8);
                     output.WriteEnum((int) SourceSlide);
@@ -295,7 +295,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                 public int CalculateSize() {
                   int size = 0;
-                  if (SourceSlide != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.SlideSourceType.SourceSlide) {
+                  if (SourceSlide != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.SlideSourceType.CurrentSlide) {
                     size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SourceSlide);
                   }
                   if (_unknownFields != null) {
@@ -310,7 +310,7 @@ namespace Pro.SerializationInterop.AlraDor {
                   if (other == null) {
                     return;
                   }
-                  if (other.SourceSlide != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.SlideSourceType.SourceSlide) {
+                  if (other.SourceSlide != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.SlideSourceType.CurrentSlide) {
                     SourceSlide = other.SourceSlide;
                   }
                   // Unknown fields are combined here as well, so merging never loses either side's
@@ -680,9 +680,9 @@ namespace Pro.SerializationInterop.AlraDor {
                   // fields.
                   hash ^= colorTriggers_.GetHashCode();
                   if (IgnoreLoopingVideos != false) hash ^= IgnoreLoopingVideos.GetHashCode();
-                  // VideoCurrent is the default member, so like other defaults it is left out of
+                  // Presentation is the default member, so like other defaults it is left out of
                   // the hash.
-                  if (VideoCountdownSource != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VideoCountdown.Types.VideoCountdownSource.VideoCurrent) hash ^= VideoCountdownSource.GetHashCode();
+                  if (VideoCountdownSource != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VideoCountdown.Types.VideoCountdownSource.Presentation) hash ^= VideoCountdownSource.GetHashCode();
                   if (_unknownFields != null) {
                     hash ^= _unknownFields.GetHashCode();
                   }

@@ -20,11 +20,11 @@ namespace Pro.SerializationInterop.AlraDor {
 
             /// <summary>Field number for the "font" field.</summary>
             public const int FontFieldNumber = 1;
-            private global::Pro.SerializationInterop.AlraDor.Graphics.Types.Font font_;
+            private global::Pro.SerializationInterop.AlraDor.Font font_;
 
             /// <summary>Field number for the "capitalization" field.</summary>
             public const int CapitalizationFieldNumber = 2;
-            private global::Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Attributes.Types.Capitalization capitalization_ = global::Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Attributes.Types.Capitalization.Normal;
+            private global::Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Attributes.Types.Capitalization capitalization_ = global::Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Attributes.Types.Capitalization.None;
 
             /// <summary>Field number for the "text_solid_fill" field.</summary>
             public const int TextSolidFillFieldNumber = 3;
@@ -47,7 +47,7 @@ namespace Pro.SerializationInterop.AlraDor {
 
             /// <summary>Field number for the "underline_color" field.</summary>
             public const int UnderlineColorFieldNumber = 5;
-            private global::Pro.SerializationInterop.AlraDor.Graphics.Types.Color underlineColor_;
+            private global::Pro.SerializationInterop.AlraDor.Color underlineColor_;
 
             /// <summary>Field number for the "paragraph_style" field.</summary>
             public const int ParagraphStyleFieldNumber = 6;
@@ -67,7 +67,7 @@ namespace Pro.SerializationInterop.AlraDor {
 
             /// <summary>Field number for the "strikethrough_color" field.</summary>
             public const int StrikethroughColorFieldNumber = 10;
-            private global::Pro.SerializationInterop.AlraDor.Graphics.Types.Color strikethroughColor_;
+            private global::Pro.SerializationInterop.AlraDor.Color strikethroughColor_;
 
             /// <summary>Field number for the "stroke_width" field.</summary>
             public const int StrokeWidthFieldNumber = 11;
@@ -75,7 +75,7 @@ namespace Pro.SerializationInterop.AlraDor {
 
             /// <summary>Field number for the "stroke_color" field.</summary>
             public const int StrokeColorFieldNumber = 12;
-            private global::Pro.SerializationInterop.AlraDor.Graphics.Types.Color strokeColor_;
+            private global::Pro.SerializationInterop.AlraDor.Color strokeColor_;
 
             /// <summary>Field number for the "custom_attributes" field.</summary>
             public const int CustomAttributesFieldNumber = 13;
@@ -83,22 +83,13 @@ namespace Pro.SerializationInterop.AlraDor {
 
             /// <summary>Field number for the "background_color" field.</summary>
             public const int BackgroundColorFieldNumber = 15;
-            private global::Pro.SerializationInterop.AlraDor.Graphics.Types.Color backgroundColor_;
+            private global::Pro.SerializationInterop.AlraDor.Color backgroundColor_;
 
             /// <summary>Field number for the "ligature_style" field.</summary>
             public const int LigatureStyleFieldNumber = 19;
-            private global::Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Attributes.Types.LigatureStyle ligatureStyle_ = global::Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Attributes.Types.LigatureStyle.LigatureUnset;
+            private global::Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Attributes.Types.LigatureStyle ligatureStyle_ = global::Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Attributes.Types.LigatureStyle.Default;
 
             private object fill_;
-            /// <summary>Enum of possible cases for the "fill" oneof.</summary>
-            public enum FillOneofCase {
-              None = 0,
-              TextSolidFill = 3,
-              TextGradientFill = 14,
-              CutOutFill = 16,
-              MediaFill = 17,
-              BackgroundEffect = 18,
-            }
 
             private FillOneofCase fillCase_ = FillOneofCase.None;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -179,7 +170,7 @@ namespace Pro.SerializationInterop.AlraDor {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-            public global::Pro.SerializationInterop.AlraDor.Graphics.Types.Font Font {
+            public global::Pro.SerializationInterop.AlraDor.Font Font {
               get { return font_; }
               set {
                 font_ = value;
@@ -197,8 +188,8 @@ namespace Pro.SerializationInterop.AlraDor {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-            public global::Pro.SerializationInterop.AlraDor.Graphics.Types.Color TextSolidFill {
-              get { return fillCase_ == FillOneofCase.TextSolidFill ? (global::Pro.SerializationInterop.AlraDor.Graphics.Types.Color) fill_ : null; }
+            public global::Pro.SerializationInterop.AlraDor.Color TextSolidFill {
+              get { return fillCase_ == FillOneofCase.TextSolidFill ? (global::Pro.SerializationInterop.AlraDor.Color) fill_ : null; }
               set {
                 fill_ = value;
                 fillCase_ = value == null ? FillOneofCase.None : FillOneofCase.TextSolidFill;
@@ -256,7 +247,7 @@ namespace Pro.SerializationInterop.AlraDor {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-            public global::Pro.SerializationInterop.AlraDor.Graphics.Types.Color UnderlineColor {
+            public global::Pro.SerializationInterop.AlraDor.Color UnderlineColor {
               get { return underlineColor_; }
               set {
                 underlineColor_ = value;
@@ -301,7 +292,7 @@ namespace Pro.SerializationInterop.AlraDor {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-            public global::Pro.SerializationInterop.AlraDor.Graphics.Types.Color StrikethroughColor {
+            public global::Pro.SerializationInterop.AlraDor.Color StrikethroughColor {
               get { return strikethroughColor_; }
               set {
                 strikethroughColor_ = value;
@@ -319,7 +310,7 @@ namespace Pro.SerializationInterop.AlraDor {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-            public global::Pro.SerializationInterop.AlraDor.Graphics.Types.Color StrokeColor {
+            public global::Pro.SerializationInterop.AlraDor.Color StrokeColor {
               get { return strokeColor_; }
               set {
                 strokeColor_ = value;
@@ -334,7 +325,7 @@ namespace Pro.SerializationInterop.AlraDor {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-            public global::Pro.SerializationInterop.AlraDor.Graphics.Types.Color BackgroundColor {
+            public global::Pro.SerializationInterop.AlraDor.Color BackgroundColor {
               get { return backgroundColor_; }
               set {
                 backgroundColor_ = value;
@@ -393,7 +384,7 @@ namespace Pro.SerializationInterop.AlraDor {
             public override int GetHashCode() {
               int hash = 1;
               if (font_ != null) hash ^= Font.GetHashCode();
-              if (Capitalization != global::Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Attributes.Types.Capitalization.Normal) hash ^= Capitalization.GetHashCode();
+              if (Capitalization != global::Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Attributes.Types.Capitalization.None) hash ^= Capitalization.GetHashCode();
               if (fillCase_ == FillOneofCase.TextSolidFill) hash ^= TextSolidFill.GetHashCode();
               if (fillCase_ == FillOneofCase.TextGradientFill) hash ^= TextGradientFill.GetHashCode();
               if (fillCase_ == FillOneofCase.CutOutFill) hash ^= CutOutFill.GetHashCode();
@@ -410,7 +401,7 @@ namespace Pro.SerializationInterop.AlraDor {
               if (strokeColor_ != null) hash ^= StrokeColor.GetHashCode();
               hash ^= customAttributes_.GetHashCode();
               if (backgroundColor_ != null) hash ^= BackgroundColor.GetHashCode();
-              if (LigatureStyle != global::Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Attributes.Types.LigatureStyle.LigatureUnset) hash ^= LigatureStyle.GetHashCode();
+              if (LigatureStyle != global::Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Attributes.Types.LigatureStyle.Default) hash ^= LigatureStyle.GetHashCode();
               hash ^= (int) fillCase_;
               if (_unknownFields != null) {
                 hash ^= _unknownFields.GetHashCode();
@@ -431,7 +422,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 output.WriteRawTag(10);
                 output.WriteMessage(Font);
               }
-              if (Capitalization != global::Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Attributes.Types.Capitalization.Normal) {
+              if (Capitalization != global::Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Attributes.Types.Capitalization.None) {
                 output.WriteRawTag(16);
                 output.WriteEnum((int) Capitalization);
               }
@@ -496,7 +487,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 output.WriteRawTag(146, 1);
                 output.WriteMessage(BackgroundEffect);
               }
-              if (LigatureStyle != global::Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Attributes.Types.LigatureStyle.LigatureUnset) {
+              if (LigatureStyle != global::Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Attributes.Types.LigatureStyle.Default) {
                 output.WriteRawTag(152, 1);
                 output.WriteEnum((int) LigatureStyle);
               }
@@ -512,7 +503,7 @@ namespace Pro.SerializationInterop.AlraDor {
               if (font_ != null) {
                 size += 1 + pb::CodedOutputStream.ComputeMessageSize(Font);
               }
-              if (Capitalization != global::Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Attributes.Types.Capitalization.Normal) {
+              if (Capitalization != global::Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Attributes.Types.Capitalization.None) {
                 size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Capitalization);
               }
               if (fillCase_ == FillOneofCase.TextSolidFill) {
@@ -561,7 +552,7 @@ namespace Pro.SerializationInterop.AlraDor {
               if (backgroundColor_ != null) {
                 size += 1 + pb::CodedOutputStream.ComputeMessageSize(BackgroundColor);
               }
-              if (LigatureStyle != global::Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Attributes.Types.LigatureStyle.LigatureUnset) {
+              if (LigatureStyle != global::Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Attributes.Types.LigatureStyle.Default) {
                 size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) LigatureStyle);
               }
               if (_unknownFields != null) {

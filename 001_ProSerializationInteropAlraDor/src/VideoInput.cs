@@ -137,7 +137,7 @@ namespace Pro.SerializationInterop.AlraDor {
     }
 
     public const int AlphaTypeFieldNumber = 9;
-    private global::Pro.SerializationInterop.AlraDor.AlphaType alphaType_ = global::Pro.SerializationInterop.AlraDor.AlphaType.AlphaTypeNone;
+    private global::Pro.SerializationInterop.AlraDor.AlphaType alphaType_ = global::Pro.SerializationInterop.AlraDor.AlphaType.Unknown;
     public global::Pro.SerializationInterop.AlraDor.AlphaType AlphaType {
       get { return alphaType_; }
       set {
@@ -207,7 +207,7 @@ namespace Pro.SerializationInterop.AlraDor {
       if (altAudioSourceCase_ == AltAudioSourceOneofCase.AudioDevice) hash ^= AudioDevice.GetHashCode();
       if (altAudioSourceCase_ == AltAudioSourceOneofCase.VideoDevice) hash ^= VideoDevice.GetHashCode();
       if (AudioType != global::Pro.SerializationInterop.AlraDor.VideoInput.Types.AudioDeviceType.Default) hash ^= AudioType.GetHashCode();
-      if (AlphaType != global::Pro.SerializationInterop.AlraDor.AlphaType.AlphaTypeNone) hash ^= AlphaType.GetHashCode();
+      if (AlphaType != global::Pro.SerializationInterop.AlraDor.AlphaType.Unknown) hash ^= AlphaType.GetHashCode();
       hash ^= (int) altAudioSourceCase_;
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -257,7 +257,7 @@ namespace Pro.SerializationInterop.AlraDor {
         output.WriteRawTag(64);
         output.WriteEnum((int) AudioType);
       }
-      if (AlphaType != global::Pro.SerializationInterop.AlraDor.AlphaType.AlphaTypeNone) {
+      if (AlphaType != global::Pro.SerializationInterop.AlraDor.AlphaType.Unknown) {
         output.WriteRawTag(72);
         output.WriteEnum((int) AlphaType);
       }
@@ -294,7 +294,7 @@ namespace Pro.SerializationInterop.AlraDor {
       if (AudioType != global::Pro.SerializationInterop.AlraDor.VideoInput.Types.AudioDeviceType.Default) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AudioType);
       }
-      if (AlphaType != global::Pro.SerializationInterop.AlraDor.AlphaType.AlphaTypeNone) {
+      if (AlphaType != global::Pro.SerializationInterop.AlraDor.AlphaType.Unknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AlphaType);
       }
       if (_unknownFields != null) {
@@ -337,11 +337,11 @@ namespace Pro.SerializationInterop.AlraDor {
         ThumbnailPath.MergeFrom(other.ThumbnailPath);
       }
       // Scalars and enums are copied only when they differ from their default. A merge can
-      // therefore never reset a field back to Default, AlphaTypeNone or an empty string.
+      // therefore never reset a field back to Default, Unknown or an empty string.
       if (other.AudioType != global::Pro.SerializationInterop.AlraDor.VideoInput.Types.AudioDeviceType.Default) {
         AudioType = other.AudioType;
       }
-      if (other.AlphaType != global::Pro.SerializationInterop.AlraDor.AlphaType.AlphaTypeNone) {
+      if (other.AlphaType != global::Pro.SerializationInterop.AlraDor.AlphaType.Unknown) {
         AlphaType = other.AlphaType;
       }
       // The oneof is merged last. If this instance holds a VideoDevice and other holds an
