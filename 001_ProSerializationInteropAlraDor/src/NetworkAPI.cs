@@ -356,9 +356,9 @@ public sealed partial class NetworkAPI : pb::IMessage<NetworkAPI> {
       /// <summary>Field number for the "platform" field.</summary>
       public const int PlatformFieldNumber = 1;
       /// <summary>
-      /// Apple is the default. It is never written and is never merged over another value.
+      /// Undefined is the default. It is never written and is never merged over another value.
       /// </summary>
-      private global::Pro.SerializationInterop.AlraDor.ApplicationInfo.Types.Platform platform_ = global::Pro.SerializationInterop.AlraDor.ApplicationInfo.Types.Platform.Apple;
+      private global::Pro.SerializationInterop.AlraDor.ApplicationInfo.Types.Platform platform_ = global::Pro.SerializationInterop.AlraDor.ApplicationInfo.Types.Platform.Undefined;
       public global::Pro.SerializationInterop.AlraDor.ApplicationInfo.Types.Platform Platform {
         get { return platform_; }
         set {
@@ -433,7 +433,7 @@ public sealed partial class NetworkAPI : pb::IMessage<NetworkAPI> {
         int hash = 1;
         // Fields are mixed in only when they differ from their default, the same test WriteTo
         // uses.
-        if (Platform != global::Pro.SerializationInterop.AlraDor.ApplicationInfo.Types.Platform.Apple) hash ^= Platform.GetHashCode();
+        if (Platform != global::Pro.SerializationInterop.AlraDor.ApplicationInfo.Types.Platform.Undefined) hash ^= Platform.GetHashCode();
         if (OsVersion.Length != 0) hash ^= OsVersion.GetHashCode();
         if (Version.Length != 0) hash ^= Version.GetHashCode();
         if (Description.Length != 0) hash ^= Description.GetHashCode();
@@ -451,7 +451,7 @@ public sealed partial class NetworkAPI : pb::IMessage<NetworkAPI> {
       public void WriteTo(pb::CodedOutputStream output) {
         // Field 1 is a varint (tag 8). Fields 2 to 4 are strings (tags 18, 26, 34) and field 5 is
         // a message (tag 42). Default values and an absent group are left off the wire.
-        if (Platform != global::Pro.SerializationInterop.AlraDor.ApplicationInfo.Types.Platform.Apple) {
+        if (Platform != global::Pro.SerializationInterop.AlraDor.ApplicationInfo.Types.Platform.Undefined) {
           output.WriteRawTag(8);
           output.WriteEnum((int) Platform);
         }
@@ -482,7 +482,7 @@ public sealed partial class NetworkAPI : pb::IMessage<NetworkAPI> {
       /// </summary>
       public int CalculateSize() {
         int size = 0;
-        if (Platform != global::Pro.SerializationInterop.AlraDor.ApplicationInfo.Types.Platform.Apple) {
+        if (Platform != global::Pro.SerializationInterop.AlraDor.ApplicationInfo.Types.Platform.Undefined) {
           size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Platform);
         }
         if (OsVersion.Length != 0) {
@@ -505,13 +505,13 @@ public sealed partial class NetworkAPI : pb::IMessage<NetworkAPI> {
 
       /// <summary>
       /// Only non-default values overwrite, so merging cannot reset a string to "" or Platform back
-      /// to Apple. GroupInfo is merged field by field, not replaced.
+      /// to Undefined. GroupInfo is merged field by field, not replaced.
       /// </summary>
       public void MergeFrom(LinkStatus other) {
         if (other == null) {
           return;
         }
-        if (other.Platform != global::Pro.SerializationInterop.AlraDor.ApplicationInfo.Types.Platform.Apple) {
+        if (other.Platform != global::Pro.SerializationInterop.AlraDor.ApplicationInfo.Types.Platform.Undefined) {
           Platform = other.Platform;
         }
         if (other.OsVersion.Length != 0) {

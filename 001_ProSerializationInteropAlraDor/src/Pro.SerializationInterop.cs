@@ -186,21 +186,6 @@ namespace Pro.SerializationInterop.AlraDor {
             }
                 }
 
-            public enum RequestOneofCase {
-              None = 0,
-              GroupName = 1,
-              GroupDefinitionRequest = 2,
-              GroupJoinConfirmation = 3,
-              GroupJoinPassword = 4,
-              AddConnectionResult = 5,
-              GroupUpdate = 6,
-              MemberStatusChange = 7,
-              PropresenterInfo = 8,
-              ServerState = 9,
-              ConfigurationRequest = 10,
-              ZeroconfigNetworkEnvironmentChange = 11,
-              LogRequest = 12,
-            }
             }
         
         /// <summary>
