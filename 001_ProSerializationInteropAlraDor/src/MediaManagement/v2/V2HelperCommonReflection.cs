@@ -526,7 +526,7 @@ namespace Pro.SerializationInterop.AlraDor.MediaManagement.v2 {
             "bGl6YXRpb25JbnRlcm9wLlJWUHJvdG9EYXRhLk1lZGlhTWFuYWdlbWVudC52",
             "MroCGlJWRGF0YV9NZWRpYU1hbmFnZW1lbnRfdjJfYgZwcm90bzM="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.EffectsReflection.Descriptor, global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.AlphaTypeReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Pro.SerializationInterop.AlraDor.EffectsReflection.Descriptor, global::Pro.SerializationInterop.AlraDor.AlphaTypeReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority), typeof(global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.EnsureOutcome), typeof(global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.SeatType), typeof(global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.ProContentTier), }, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.ProductInformation), global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.ProductInformation.Parser, new[]{ "ProductName", "MajorVersion", "MinorVersion", "PatchVersion", "BuildNumber", "BuildDate" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.FeatureFlags), global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.FeatureFlags.Parser, new[]{ "Flags" }, null, null, null, null),
