@@ -5917,7 +5917,8 @@ namespace Pro.SerializationInterop.AlraDor {
         }
 
       }
-      public sealed partial class HandlerIn       {
+      public sealed partial class HandlerIn : pb::IMessage<HandlerIn>
+      {
         public static partial class Types {
           public sealed partial class GroupJoinConfirmation : pb::IMessage<GroupJoinConfirmation>
               , pb::IBufferMessage
@@ -9243,7 +9244,6 @@ namespace Pro.SerializationInterop.AlraDor {
 
           }
           public sealed partial class LogRequest : pb::IMessage<LogRequest>
-              , pb::IBufferMessage
           {
             private pb::UnknownFieldSet _unknownFields;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -9272,53 +9272,13 @@ namespace Pro.SerializationInterop.AlraDor {
             private global::Pro.SerializationInterop.AlraDor.ProLink.Types.HandlerIn.Types.LogRequest.Types.Severity severity_ = global::Pro.SerializationInterop.AlraDor.ProLink.Types.HandlerIn.Types.LogRequest.Types.Severity.Debug;
             private string message_ = "";
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-            void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-              if (Severity != global::Pro.SerializationInterop.AlraDor.ProLink.Types.HandlerIn.Types.LogRequest.Types.Severity.Debug) {
-                output.WriteRawTag(8);
-                output.WriteEnum((int) Severity);
-              }
-              if (Message.Length != 0) {
-                output.WriteRawTag(18);
-                output.WriteString(Message);
-              }
-              if (_unknownFields != null) {
-                _unknownFields.WriteTo(ref output);
-              }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-            void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
-              uint tag;
-              while ((tag = input.ReadTag()) != 0) {
-              if ((tag & 7) == 4) {
-                // Abort on any end group tag.
-                return;
-              }
-              switch(tag) {
-                  default:
-                    _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
-                    break;
-                  case 8: {
-                    Severity = (global::Pro.SerializationInterop.AlraDor.ProLink.Types.HandlerIn.Types.LogRequest.Types.Severity) input.ReadEnum();
-                    break;
-                  }
-                  case 18: {
-                    Message = input.ReadString();
-                    break;
-                  }
-                }
-              }
-            }
-
           }
 
         }
 
       }
-      public sealed partial class HandlerOut       {
+      public sealed partial class HandlerOut : pb::IMessage<HandlerOut>
+      {
         /// <summary>Enum of possible cases for the "Response" oneof.</summary>
         public enum ResponseOneofCase {
           None = 0,
@@ -10033,7 +9993,8 @@ namespace Pro.SerializationInterop.AlraDor {
     }
 
   }
-  public sealed partial class NetworkAPI   {
+  public sealed partial class NetworkAPI : pb::IMessage<NetworkAPI>
+  {
     public static partial class Types {
       public sealed partial class Group : pb::IMessage<Group>
           , pb::IBufferMessage
@@ -12428,6 +12389,23 @@ namespace Pro.SerializationInterop.AlraDor {
         }
 
         private object command_;
+        /// <summary>Enum of possible cases for the "Command" oneof.</summary>
+        public enum CommandOneofCase {
+          None = 0,
+          Clear = 1,
+          Trigger = 2,
+          Transport = 3,
+          Prop = 4,
+          Timer = 5,
+          Message = 6,
+          Macro = 7,
+          Look = 8,
+          Stage = 9,
+          Status = 10,
+          StatusResponse = 11,
+          TwoStepTrigger = 12,
+          PrerollComplete = 13,
+        }
         private CommandOneofCase commandCase_ = CommandOneofCase.None;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -12848,23 +12826,6 @@ namespace Pro.SerializationInterop.AlraDor {
             }
           }
         }
-        /// <summary>Enum of possible cases for the "Command" oneof.</summary>
-        public enum CommandOneofCase {
-          None = 0,
-          Clear = 1,
-          Trigger = 2,
-          Transport = 3,
-          Prop = 4,
-          Timer = 5,
-          Message = 6,
-          Macro = 7,
-          Look = 8,
-          Stage = 9,
-          Status = 10,
-          StatusResponse = 11,
-          TwoStepTrigger = 12,
-          PrerollComplete = 13,
-        }
         public static partial class Types {
           [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
           public sealed partial class API_Clear : pb::IMessage<API_Clear>
@@ -13131,7 +13092,6 @@ namespace Pro.SerializationInterop.AlraDor {
 
           }
           public sealed partial class API_TwoStepTrigger : pb::IMessage<API_TwoStepTrigger>
-              , pb::IBufferMessage
           {
             private pb::UnknownFieldSet _unknownFields;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -13305,135 +13265,9 @@ namespace Pro.SerializationInterop.AlraDor {
             private object triggerData_;
             private TriggerDataOneofCase triggerDataCase_ = TriggerDataOneofCase.None;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-            void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-              if (Id != 0UL) {
-                output.WriteRawTag(8);
-                output.WriteUInt64(Id);
-              }
-              if (Operation != global::Pro.SerializationInterop.AlraDor.NetworkAPI.Types.Action.Types.API_TwoStepTrigger.Types.Operation.Preroll) {
-                output.WriteRawTag(16);
-                output.WriteEnum((int) Operation);
-              }
-              if (RenderTime != 0UL) {
-                output.WriteRawTag(24);
-                output.WriteUInt64(RenderTime);
-              }
-              if (triggerDataCase_ == TriggerDataOneofCase.Presentation) {
-                output.WriteRawTag(34);
-                output.WriteMessage(Presentation);
-              }
-              if (triggerDataCase_ == TriggerDataOneofCase.Media) {
-                output.WriteRawTag(42);
-                output.WriteMessage(Media);
-              }
-              if (triggerDataCase_ == TriggerDataOneofCase.VideoInput) {
-                output.WriteRawTag(50);
-                output.WriteMessage(VideoInput);
-              }
-              if (triggerDataCase_ == TriggerDataOneofCase.Audio) {
-                output.WriteRawTag(58);
-                output.WriteMessage(Audio);
-              }
-              if (triggerDataCase_ == TriggerDataOneofCase.Prop) {
-                output.WriteRawTag(66);
-                output.WriteMessage(Prop);
-              }
-              if (triggerDataCase_ == TriggerDataOneofCase.Message) {
-                output.WriteRawTag(74);
-                output.WriteMessage(Message);
-              }
-              if (_unknownFields != null) {
-                _unknownFields.WriteTo(ref output);
-              }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-            void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
-              uint tag;
-              while ((tag = input.ReadTag()) != 0) {
-              if ((tag & 7) == 4) {
-                // Abort on any end group tag.
-                return;
-              }
-              switch(tag) {
-                  default:
-                    _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
-                    break;
-                  case 8: {
-                    Id = input.ReadUInt64();
-                    break;
-                  }
-                  case 16: {
-                    Operation = (global::Pro.SerializationInterop.AlraDor.NetworkAPI.Types.Action.Types.API_TwoStepTrigger.Types.Operation) input.ReadEnum();
-                    break;
-                  }
-                  case 24: {
-                    RenderTime = input.ReadUInt64();
-                    break;
-                  }
-                  case 34: {
-                    global::Pro.SerializationInterop.AlraDor.NetworkAPI.Types.Action.Types.API_Trigger.Types.Presentation subBuilder = new global::Pro.SerializationInterop.AlraDor.NetworkAPI.Types.Action.Types.API_Trigger.Types.Presentation();
-                    if (triggerDataCase_ == TriggerDataOneofCase.Presentation) {
-                      subBuilder.MergeFrom(Presentation);
-                    }
-                    input.ReadMessage(subBuilder);
-                    Presentation = subBuilder;
-                    break;
-                  }
-                  case 42: {
-                    global::Pro.SerializationInterop.AlraDor.NetworkAPI.Types.Action.Types.API_Trigger.Types.Media subBuilder = new global::Pro.SerializationInterop.AlraDor.NetworkAPI.Types.Action.Types.API_Trigger.Types.Media();
-                    if (triggerDataCase_ == TriggerDataOneofCase.Media) {
-                      subBuilder.MergeFrom(Media);
-                    }
-                    input.ReadMessage(subBuilder);
-                    Media = subBuilder;
-                    break;
-                  }
-                  case 50: {
-                    global::Pro.SerializationInterop.AlraDor.NetworkAPI.Types.Action.Types.API_Trigger.Types.VideoInput subBuilder = new global::Pro.SerializationInterop.AlraDor.NetworkAPI.Types.Action.Types.API_Trigger.Types.VideoInput();
-                    if (triggerDataCase_ == TriggerDataOneofCase.VideoInput) {
-                      subBuilder.MergeFrom(VideoInput);
-                    }
-                    input.ReadMessage(subBuilder);
-                    VideoInput = subBuilder;
-                    break;
-                  }
-                  case 58: {
-                    global::Pro.SerializationInterop.AlraDor.NetworkAPI.Types.Action.Types.API_Trigger.Types.Audio subBuilder = new global::Pro.SerializationInterop.AlraDor.NetworkAPI.Types.Action.Types.API_Trigger.Types.Audio();
-                    if (triggerDataCase_ == TriggerDataOneofCase.Audio) {
-                      subBuilder.MergeFrom(Audio);
-                    }
-                    input.ReadMessage(subBuilder);
-                    Audio = subBuilder;
-                    break;
-                  }
-                  case 66: {
-                    global::Pro.SerializationInterop.AlraDor.NetworkAPI.Types.Action.Types.API_Prop.Types.TriggerProp subBuilder = new global::Pro.SerializationInterop.AlraDor.NetworkAPI.Types.Action.Types.API_Prop.Types.TriggerProp();
-                    if (triggerDataCase_ == TriggerDataOneofCase.Prop) {
-                      subBuilder.MergeFrom(Prop);
-                    }
-                    input.ReadMessage(subBuilder);
-                    Prop = subBuilder;
-                    break;
-                  }
-                  case 74: {
-                    global::Pro.SerializationInterop.AlraDor.NetworkAPI.Types.Action.Types.API_Message.Types.TriggerMessage subBuilder = new global::Pro.SerializationInterop.AlraDor.NetworkAPI.Types.Action.Types.API_Message.Types.TriggerMessage();
-                    if (triggerDataCase_ == TriggerDataOneofCase.Message) {
-                      subBuilder.MergeFrom(Message);
-                    }
-                    input.ReadMessage(subBuilder);
-                    Message = subBuilder;
-                    break;
-                  }
-                }
-              }
-            }
-
           }
-          public sealed partial class API_Trigger           {
+          public sealed partial class API_Trigger : pb::IMessage<API_Trigger>
+          {
             /// <summary>Enum of possible cases for the "TriggerData" oneof.</summary>
             public enum TriggerDataOneofCase {
               None = 0,
@@ -13444,49 +13278,10 @@ namespace Pro.SerializationInterop.AlraDor {
             }
             public static partial class Types {
               public sealed partial class Media : pb::IMessage<Media>
-                  , pb::IBufferMessage
               {
                 private static readonly pb::MessageParser<Media> _parser = new pb::MessageParser<Media>(() => new Media());
                 private static readonly pb::FieldCodec<global::Pro.SerializationInterop.AlraDor.NetworkAPI.Types.IndexOrNameIdentifier> _repeated_indexPathComponents_codec
                     = pb::FieldCodec.ForMessage(10, global::Pro.SerializationInterop.AlraDor.NetworkAPI.Types.IndexOrNameIdentifier.Parser);
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-                void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-                  indexPathComponents_.WriteTo(ref output, _repeated_indexPathComponents_codec);
-                  if (SuppressAutoStart != false) {
-                    output.WriteRawTag(16);
-                    output.WriteBool(SuppressAutoStart);
-                  }
-                  if (_unknownFields != null) {
-                    _unknownFields.WriteTo(ref output);
-                  }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-                void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
-                  uint tag;
-                  while ((tag = input.ReadTag()) != 0) {
-                  if ((tag & 7) == 4) {
-                    // Abort on any end group tag.
-                    return;
-                  }
-                  switch(tag) {
-                      default:
-                        _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
-                        break;
-                      case 10: {
-                        indexPathComponents_.AddEntriesFrom(ref input, _repeated_indexPathComponents_codec);
-                        break;
-                      }
-                      case 16: {
-                        SuppressAutoStart = input.ReadBool();
-                        break;
-                      }
-                    }
-                  }
-                }
 
               }
 
@@ -14627,46 +14422,12 @@ namespace Pro.SerializationInterop.AlraDor {
 
               }
               public sealed partial class SkipForward : pb::IMessage<SkipForward>
-                  , pb::IBufferMessage
               {
                 private pb::UnknownFieldSet _unknownFields;
 
                 /// <summary>Field number for the "seconds" field.</summary>
                 public const int SecondsFieldNumber = 1;
                 private int seconds_;
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-                void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-                  if (Seconds != 0) {
-                    output.WriteRawTag(8);
-                    output.WriteInt32(Seconds);
-                  }
-                  if (_unknownFields != null) {
-                    _unknownFields.WriteTo(ref output);
-                  }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-                void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
-                  uint tag;
-                  while ((tag = input.ReadTag()) != 0) {
-                  if ((tag & 7) == 4) {
-                    // Abort on any end group tag.
-                    return;
-                  }
-                  switch(tag) {
-                      default:
-                        _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
-                        break;
-                      case 8: {
-                        Seconds = input.ReadInt32();
-                        break;
-                      }
-                    }
-                  }
-                }
 
               }
 
@@ -14677,6 +14438,15 @@ namespace Pro.SerializationInterop.AlraDor {
               , pb::IBufferMessage
           {
             private static readonly pb::MessageParser<API_Timer> _parser = new pb::MessageParser<API_Timer>(() => new API_Timer());
+            /// <summary>Enum of possible cases for the "TimerAction" oneof.</summary>
+            public enum TimerActionOneofCase {
+              None = 0,
+              Start = 1,
+              Stop = 2,
+              Reset = 3,
+              Configure = 4,
+              Increment = 5,
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -14845,15 +14615,6 @@ namespace Pro.SerializationInterop.AlraDor {
                   }
                 }
               }
-            }
-            /// <summary>Enum of possible cases for the "TimerAction" oneof.</summary>
-            public enum TimerActionOneofCase {
-              None = 0,
-              Start = 1,
-              Stop = 2,
-              Reset = 3,
-              Configure = 4,
-              Increment = 5,
             }
 
             /// <summary>Container for nested types declared in the API_Timer message type.</summary>

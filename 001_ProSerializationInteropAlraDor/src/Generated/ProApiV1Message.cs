@@ -139,6 +139,17 @@ namespace Pro.SerializationInterop.AlraDor {
     }
 
     private object request_;
+    /// <summary>Enum of possible cases for the "Request" oneof.</summary>
+    public enum RequestOneofCase {
+      None = 0,
+      Messages = 1,
+      CreateMessage = 2,
+      GetMessage = 3,
+      PutMessage = 4,
+      DeleteMessage = 5,
+      TriggerMessage = 6,
+      ClearMessage = 7,
+    }
     private RequestOneofCase requestCase_ = RequestOneofCase.None;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -414,17 +425,6 @@ namespace Pro.SerializationInterop.AlraDor {
           }
         }
       }
-    }
-    /// <summary>Enum of possible cases for the "Request" oneof.</summary>
-    public enum RequestOneofCase {
-      None = 0,
-      Messages = 1,
-      CreateMessage = 2,
-      GetMessage = 3,
-      PutMessage = 4,
-      DeleteMessage = 5,
-      TriggerMessage = 6,
-      ClearMessage = 7,
     }
 
     /// <summary>Container for nested types declared in the API_v1_Message_Request message type.</summary>
@@ -1766,6 +1766,17 @@ namespace Pro.SerializationInterop.AlraDor {
     }
 
     private object response_;
+    /// <summary>Enum of possible cases for the "Response" oneof.</summary>
+    public enum ResponseOneofCase {
+      None = 0,
+      Messages = 1,
+      CreateMessage = 2,
+      GetMessage = 3,
+      PutMessage = 4,
+      DeleteMessage = 5,
+      TriggerMessage = 6,
+      ClearMessage = 7,
+    }
     private ResponseOneofCase responseCase_ = ResponseOneofCase.None;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -2041,17 +2052,6 @@ namespace Pro.SerializationInterop.AlraDor {
           }
         }
       }
-    }
-    /// <summary>Enum of possible cases for the "Response" oneof.</summary>
-    public enum ResponseOneofCase {
-      None = 0,
-      Messages = 1,
-      CreateMessage = 2,
-      GetMessage = 3,
-      PutMessage = 4,
-      DeleteMessage = 5,
-      TriggerMessage = 6,
-      ClearMessage = 7,
     }
 
     /// <summary>Container for nested types declared in the API_v1_Message_Response message type.</summary>
