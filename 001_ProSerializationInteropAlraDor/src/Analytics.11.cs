@@ -29,7 +29,6 @@ namespace Pro.SerializationInterop.AlraDor {
           {
             #region Nested types
             /// <summary>Nested types declared in this container message.</summary>
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             public static partial class Types {
 
               /// <summary>Analytics tracker names for the Bible view</summary>

@@ -508,9 +508,9 @@ namespace Pro.SerializationInterop.AlraDor {
                 /// <summary>Field number for the "selection_mode" field.</summary>
                 public const int SelectionModeFieldNumber = 2;
                 /// <summary>
-                /// NonSelection is this field's default, and it is neither written nor hashed.
+                /// Unknown is this field's default, and it is neither written nor hashed.
                 /// </summary>
-                private global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode selectionMode_ = global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.NonSelection;
+                private global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode selectionMode_ = global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.Unknown;
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 public global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode SelectionMode {
                   get { return selectionMode_; }
@@ -543,7 +543,7 @@ namespace Pro.SerializationInterop.AlraDor {
                   // Defaults are skipped here just as WriteTo omits them. Equal instances still
                   // hash alike, because a default contributes nothing on either side.
                   if (FillType != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.Foreground.Types.FillType.Unknown) hash ^= FillType.GetHashCode();
-                  if (SelectionMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.NonSelection) hash ^= SelectionMode.GetHashCode();
+                  if (SelectionMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.Unknown) hash ^= SelectionMode.GetHashCode();
                   if (_unknownFields != null) {
                     hash ^= _unknownFields.GetHashCode();
                   }
@@ -565,7 +565,7 @@ namespace Pro.SerializationInterop.AlraDor {
                     output.WriteRawTag(8);
                     output.WriteEnum((int) FillType);
                   }
-                  if (SelectionMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.NonSelection) {
+                  if (SelectionMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.Unknown) {
                     output.WriteRawTag(16);
                     output.WriteEnum((int) SelectionMode);
                   }
@@ -580,7 +580,7 @@ namespace Pro.SerializationInterop.AlraDor {
                   if (FillType != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.Foreground.Types.FillType.Unknown) {
                     size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) FillType);
                   }
-                  if (SelectionMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.NonSelection) {
+                  if (SelectionMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.Unknown) {
                     size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SelectionMode);
                   }
                   if (_unknownFields != null) {
@@ -599,7 +599,7 @@ namespace Pro.SerializationInterop.AlraDor {
                   if (other.FillType != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.Foreground.Types.FillType.Unknown) {
                     FillType = other.FillType;
                   }
-                  if (other.SelectionMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.NonSelection) {
+                  if (other.SelectionMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.Unknown) {
                     SelectionMode = other.SelectionMode;
                   }
                   _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -695,7 +695,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 /// <summary>
                 /// Same default as Foreground's SelectionMode.
                 /// </summary>
-                private global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode selectionMode_ = global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.NonSelection;
+                private global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode selectionMode_ = global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.Unknown;
               }
 
             }

@@ -62,7 +62,7 @@ public sealed partial class Analytics : pb::IMessage<Analytics> {
                 // Equals: equal messages hold equal known values and so XOR in the same terms.
                 int hash = 1;
                 if (IsEnabled != false) hash ^= IsEnabled.GetHashCode();
-                if (SelectionMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.SelectionModeUnknown) hash ^= SelectionMode.GetHashCode();
+                if (SelectionMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.Unknown) hash ^= SelectionMode.GetHashCode();
                 if (_unknownFields != null) {
                   hash ^= _unknownFields.GetHashCode();
                 }
@@ -86,7 +86,7 @@ public sealed partial class Analytics : pb::IMessage<Analytics> {
                   output.WriteRawTag(8);
                   output.WriteBool(IsEnabled);
                 }
-                if (SelectionMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.SelectionModeUnknown) {
+                if (SelectionMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.Unknown) {
                   // Tag 16 is field 2 as a varint, (2 << 3) | 0. With IsEnabled true and a
                   // SelectionMode of 3, the output is 08 01 10 03, four bytes in all.
                   output.WriteRawTag(16);
@@ -105,7 +105,7 @@ public sealed partial class Analytics : pb::IMessage<Analytics> {
                   // byte, 0 or 1.
                   size += 1 + 1;
                 }
-                if (SelectionMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.SelectionModeUnknown) {
+                if (SelectionMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.Unknown) {
                   // One tag byte plus the varint length of the value. Values 0 to 127 take one
                   // byte, so a value of 3 adds 2. A negative value is sign-extended to ten bytes.
                   size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SelectionMode);
@@ -126,7 +126,7 @@ public sealed partial class Analytics : pb::IMessage<Analytics> {
                 if (other.IsEnabled != false) {
                   IsEnabled = other.IsEnabled;
                 }
-                if (other.SelectionMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.SelectionModeUnknown) {
+                if (other.SelectionMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.Unknown) {
                   SelectionMode = other.SelectionMode;
                 }
                 // Unknown fields from both sides are combined rather than replaced, so data the
@@ -256,7 +256,7 @@ public sealed partial class Analytics : pb::IMessage<Analytics> {
                 // Same rule as the writer: Unknown is the zero default and adds nothing to the
                 // hash.
                 if (ColorType != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.BackgroundColor.Types.ColorType.Unknown) hash ^= ColorType.GetHashCode();
-                if (SelectionMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.SelectionModeUnknown) hash ^= SelectionMode.GetHashCode();
+                if (SelectionMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.Unknown) hash ^= SelectionMode.GetHashCode();
                 if (_unknownFields != null) {
                   hash ^= _unknownFields.GetHashCode();
                 }
@@ -276,7 +276,7 @@ public sealed partial class Analytics : pb::IMessage<Analytics> {
                   output.WriteRawTag(8);
                   output.WriteEnum((int) ColorType);
                 }
-                if (SelectionMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.SelectionModeUnknown) {
+                if (SelectionMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.Unknown) {
                   output.WriteRawTag(16);
                   output.WriteEnum((int) SelectionMode);
                 }
@@ -292,7 +292,7 @@ public sealed partial class Analytics : pb::IMessage<Analytics> {
                   // The size is one tag byte plus one byte for the declared values 0 to 2.
                   size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ColorType);
                 }
-                if (SelectionMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.SelectionModeUnknown) {
+                if (SelectionMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.Unknown) {
                   size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SelectionMode);
                 }
                 if (_unknownFields != null) {
@@ -310,7 +310,7 @@ public sealed partial class Analytics : pb::IMessage<Analytics> {
                 if (other.ColorType != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.BackgroundColor.Types.ColorType.Unknown) {
                   ColorType = other.ColorType;
                 }
-                if (other.SelectionMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.SelectionModeUnknown) {
+                if (other.SelectionMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.SelectionMode.Unknown) {
                   SelectionMode = other.SelectionMode;
                 }
                 _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -765,9 +765,9 @@ public sealed partial class Analytics : pb::IMessage<Analytics> {
               [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
               public override int GetHashCode() {
                 int hash = 1;
-                // TransformTypeNotDefined is the zero default and adds nothing, which matches the
+                // Unknown is the zero default and adds nothing, which matches the
                 // equality rule.
-                if (TransformType != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.LineTransform.Types.TransformType.TransformTypeNotDefined) hash ^= TransformType.GetHashCode();
+                if (TransformType != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.TextInspector.Types.LineTransform.Types.TransformType.Unknown) hash ^= TransformType.GetHashCode();
                 if (_unknownFields != null) {
                   hash ^= _unknownFields.GetHashCode();
                 }

@@ -23,7 +23,6 @@ namespace Pro.SerializationInterop.AlraDor {
 
     #region Nested types
     /// <summary>Container for nested types declared in the Analytics message type.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static partial class Types {
       /// <summary>
       /// A user interface component representation
@@ -31,7 +30,6 @@ namespace Pro.SerializationInterop.AlraDor {
       public sealed partial class UI : pb::IMessage<UI> {
         #region Nested types
         /// <summary>Container for nested types declared in the UI message type.</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public static partial class Types {
           /// <summary>
           /// An Interface text event, occurring when text content is inspected.
@@ -42,7 +40,6 @@ namespace Pro.SerializationInterop.AlraDor {
           public sealed partial class TextInspector : pb::IMessage<TextInspector> {
             #region Nested types
             /// <summary>Container for nested types declared in the TextInspector message type.</summary>
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             public static partial class Types {
               /// <summary>
               /// An enum describing the most recent type of transformation performed on the

@@ -11,10 +11,8 @@ namespace Pro.SerializationInterop.AlraDor {
     #region Messages
     public sealed partial class Analytics : pb::IMessage<Analytics>
       {
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static partial class Types {
           public sealed partial class UI : pb::IMessage<UI> {
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static partial class Types {
               public sealed partial class ClearGroups : pb::IMessage<ClearGroups> {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -273,47 +273,11 @@ namespace Pro.SerializationInterop.AlraDor {
     
                 }
 
-                /// <summary>
-                /// In generated code the values of a oneof case enum equal the members' field
-                /// numbers, so Shown, Reset and Export are fields 1, 2 and 3 of the component
-                /// oneof. None, 0, means no member is set.
-                /// </summary>
-                public enum ComponentOneofCase {
-                  None = 0,
-                  Shown = 1,
-                  Reset = 2,
-                  Export = 3,
-                }
               }
             }
           }
         }
 
-        /// <summary>
-        /// Each value is the field number of the matching member of the UI component oneof, from
-        /// QuickSearch as 1 to Ccli as 17. None, 0, means nothing is set. The values follow the
-        /// schema and change only together with it.
-        /// </summary>
-        public enum ComponentOneofCase {
-          None = 0,
-          QuickSearch = 1,
-          Toolbar = 2,
-          MainView = 3,
-          Looks = 4,
-          ScreenConfiguration = 5,
-          LowerRight = 6,
-          TextInspector = 7,
-          Show = 8,
-          InAppStore = 9,
-          Editor = 10,
-          WhatsNew = 11,
-          ClearGroups = 12,
-          PreviewArea = 13,
-          Placeholder = 14,
-          PlanningCenterLive = 15,
-          NetworkGroup = 16,
-          Ccli = 17,
-        }
     
       }
     

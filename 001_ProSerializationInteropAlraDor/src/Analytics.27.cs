@@ -578,11 +578,11 @@ namespace Pro.SerializationInterop.AlraDor {
             /// <summary>Field number for the "copyrightStyle" field.</summary>
             public const int CopyrightStyleFieldNumber = 4;
             /// <summary>
-            /// Starts at Default, and WriteTo, CalculateSize, GetHashCode and MergeFrom all treat
-            /// Default as the value to skip. The starting value and those four checks must name the
+            /// Starts at Unknown, and WriteTo, CalculateSize, GetHashCode and MergeFrom all treat
+            /// Unknown as the value to skip. The starting value and those four checks must name the
             /// same member, or a value would be silently lost in a round trip.
             /// </summary>
-            private global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.CopyrightStyle copyrightStyle_ = global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.CopyrightStyle.Default;
+            private global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.CopyrightStyle copyrightStyle_ = global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.CopyrightStyle.Unknown;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.CopyrightStyle CopyrightStyle {
               get { return copyrightStyle_; }
@@ -605,11 +605,11 @@ namespace Pro.SerializationInterop.AlraDor {
             /// <summary>Field number for the "renderMode" field.</summary>
             public const int RenderModeFieldNumber = 6;
             /// <summary>
-            /// Starts at Hardware, and every skip check in this class compares against Hardware. A
-            /// RenderMode of Hardware is therefore never written and reads back as Hardware only
+            /// Starts at Unknown, and every skip check in this class compares against Unknown. A
+            /// RenderMode of Unknown is therefore never written and reads back as Unknown only
             /// because the field starts there.
             /// </summary>
-            private global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.RenderMode renderMode_ = global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.RenderMode.Hardware;
+            private global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.RenderMode renderMode_ = global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.RenderMode.Unknown;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.RenderMode RenderMode {
               get { return renderMode_; }
@@ -654,10 +654,10 @@ namespace Pro.SerializationInterop.AlraDor {
             /// <summary>Field number for the "updateChannel" field.</summary>
             public const int UpdateChannelFieldNumber = 10;
             /// <summary>
-            /// Starts at Unspecified, which is the value WriteTo and MergeFrom skip. An unset
-            /// channel and an explicit Unspecified look the same in the output.
+            /// Starts at Unknown, which is the value WriteTo and MergeFrom skip. An unset
+            /// channel and an explicit Unknown look the same in the output.
             /// </summary>
-            private global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.UpdateChannel updateChannel_ = global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.UpdateChannel.Unspecified;
+            private global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.UpdateChannel updateChannel_ = global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.UpdateChannel.Unknown;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.UpdateChannel UpdateChannel {
               get { return updateChannel_; }
@@ -701,13 +701,13 @@ namespace Pro.SerializationInterop.AlraDor {
               if (HouseOfWorship != false) hash ^= HouseOfWorship.GetHashCode();
               if (HasCustomLogo != false) hash ^= HasCustomLogo.GetHashCode();
               if (CopyrightEnabled != false) hash ^= CopyrightEnabled.GetHashCode();
-              if (CopyrightStyle != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.CopyrightStyle.Default) hash ^= CopyrightStyle.GetHashCode();
+              if (CopyrightStyle != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.CopyrightStyle.Unknown) hash ^= CopyrightStyle.GetHashCode();
               if (CopyrightHasLicense != false) hash ^= CopyrightHasLicense.GetHashCode();
-              if (RenderMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.RenderMode.Hardware) hash ^= RenderMode.GetHashCode();
+              if (RenderMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.RenderMode.Unknown) hash ^= RenderMode.GetHashCode();
               if (SuppressAutoStart != false) hash ^= SuppressAutoStart.GetHashCode();
               if (ManageMediaAutomatically != false) hash ^= ManageMediaAutomatically.GetHashCode();
               if (SearchPathsRelink != false) hash ^= SearchPathsRelink.GetHashCode();
-              if (UpdateChannel != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.UpdateChannel.Unspecified) hash ^= UpdateChannel.GetHashCode();
+              if (UpdateChannel != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.UpdateChannel.Unknown) hash ^= UpdateChannel.GetHashCode();
               if (_unknownFields != null) {
                 hash ^= _unknownFields.GetHashCode();
               }
@@ -738,7 +738,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 output.WriteRawTag(24);
                 output.WriteBool(CopyrightEnabled);
               }
-              if (CopyrightStyle != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.CopyrightStyle.Default) {
+              if (CopyrightStyle != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.CopyrightStyle.Unknown) {
                 output.WriteRawTag(32);
                 output.WriteEnum((int) CopyrightStyle);
               }
@@ -746,7 +746,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 output.WriteRawTag(40);
                 output.WriteBool(CopyrightHasLicense);
               }
-              if (RenderMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.RenderMode.Hardware) {
+              if (RenderMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.RenderMode.Unknown) {
                 output.WriteRawTag(48);
                 output.WriteEnum((int) RenderMode);
               }
@@ -762,7 +762,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 output.WriteRawTag(72);
                 output.WriteBool(SearchPathsRelink);
               }
-              if (UpdateChannel != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.UpdateChannel.Unspecified) {
+              if (UpdateChannel != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.UpdateChannel.Unknown) {
                 output.WriteRawTag(80);
                 output.WriteEnum((int) UpdateChannel);
               }
@@ -788,13 +788,13 @@ namespace Pro.SerializationInterop.AlraDor {
               if (CopyrightEnabled != false) {
                 size += 1 + 1;
               }
-              if (CopyrightStyle != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.CopyrightStyle.Default) {
+              if (CopyrightStyle != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.CopyrightStyle.Unknown) {
                 size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CopyrightStyle);
               }
               if (CopyrightHasLicense != false) {
                 size += 1 + 1;
               }
-              if (RenderMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.RenderMode.Hardware) {
+              if (RenderMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.RenderMode.Unknown) {
                 size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) RenderMode);
               }
               if (SuppressAutoStart != false) {
@@ -806,7 +806,7 @@ namespace Pro.SerializationInterop.AlraDor {
               if (SearchPathsRelink != false) {
                 size += 1 + 1;
               }
-              if (UpdateChannel != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.UpdateChannel.Unspecified) {
+              if (UpdateChannel != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.UpdateChannel.Unknown) {
                 size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) UpdateChannel);
               }
               if (_unknownFields != null) {
@@ -833,13 +833,13 @@ namespace Pro.SerializationInterop.AlraDor {
               if (other.CopyrightEnabled != false) {
                 CopyrightEnabled = other.CopyrightEnabled;
               }
-              if (other.CopyrightStyle != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.CopyrightStyle.Default) {
+              if (other.CopyrightStyle != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.CopyrightStyle.Unknown) {
                 CopyrightStyle = other.CopyrightStyle;
               }
               if (other.CopyrightHasLicense != false) {
                 CopyrightHasLicense = other.CopyrightHasLicense;
               }
-              if (other.RenderMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.RenderMode.Hardware) {
+              if (other.RenderMode != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.RenderMode.Unknown) {
                 RenderMode = other.RenderMode;
               }
               if (other.SuppressAutoStart != false) {
@@ -851,7 +851,7 @@ namespace Pro.SerializationInterop.AlraDor {
               if (other.SearchPathsRelink != false) {
                 SearchPathsRelink = other.SearchPathsRelink;
               }
-              if (other.UpdateChannel != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.UpdateChannel.Unspecified) {
+              if (other.UpdateChannel != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.Preferences.Types.UpdateChannel.Unknown) {
                 UpdateChannel = other.UpdateChannel;
               }
               // Unknown fields from both messages are kept, so a later WriteTo still emits data

@@ -392,9 +392,9 @@ namespace Pro.SerializationInterop.AlraDor {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             public static pbr::MessageDescriptor Descriptor {
-              // Index 1 follows the order in which the nested messages are declared under Startup
+              // Index 11 follows the order in which the nested messages are declared under Startup
               // in the schema. Reordering them there shifts this index and the one in Macro.
-              get { return global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Descriptor.NestedTypes[1]; }
+              get { return global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Descriptor.NestedTypes[11]; }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -625,9 +625,9 @@ namespace Pro.SerializationInterop.AlraDor {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             public static pbr::MessageDescriptor Descriptor {
-              // This is index 2 in the Startup nested-type order, and it moves if that order
+              // This is index 12 in the Startup nested-type order, and it moves if that order
               // changes.
-              get { return global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Descriptor.NestedTypes[2]; }
+              get { return global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Descriptor.NestedTypes[12]; }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -11,13 +11,11 @@ namespace Pro.SerializationInterop.AlraDor {
   {
     #region Nested types
     /// <summary>Container for nested types declared in the Analytics message type.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
       public sealed partial class Startup : pb::IMessage<Startup>
       {
         #region Nested types
         /// <summary>Container for nested types declared in the Startup message type.</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static partial class Types {
           public sealed partial class ClearGroup : pb::IMessage<ClearGroup>
           {

@@ -7,23 +7,18 @@ namespace Pro.SerializationInterop.AlraDor {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class Analytics : pb::IMessage<Analytics> {
     #region Nested types
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
       public sealed partial class Trigger : pb::IMessage<Trigger> {
         #region Nested types
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static partial class Types {
           public sealed partial class Cue : pb::IMessage<Cue> {
             #region Nested types
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static partial class Types {
               public sealed partial class Slide : pb::IMessage<Slide> {
                 #region Nested types
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 public static partial class Types {
                   public sealed partial class ScrollingTextElement : pb::IMessage<ScrollingTextElement> {
                     #region Nested types
-                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     public static partial class Types {
                       /// <summary>
                       /// Unknown = 0 is the default value and is omitted when serialized.

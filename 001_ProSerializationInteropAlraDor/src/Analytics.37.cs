@@ -326,28 +326,6 @@ namespace Pro.SerializationInterop.AlraDor {
             }
             #endregion
 
-            #region Oneofs
-            /// <summary>
-            /// None (0) means no member of the oneof is set. The other values name the active
-            /// member.
-            /// </summary>
-            public enum ComponentOneofCase {
-              None = 0,
-              Clear = 1,
-              Media = 2,
-              MediaBinPlaylist = 3,
-              AudioBinPlaylist = 4,
-              Stage = 5,
-              Timer = 6,
-              Prop = 7,
-              Look = 8,
-              Message = 9,
-              Communications = 10,
-              SlideDestination = 11,
-              Macro = 12,
-              ClearGroup = 13,
-            }
-            #endregion
 
           }
 

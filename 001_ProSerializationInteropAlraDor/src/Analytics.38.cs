@@ -14,7 +14,6 @@ namespace Pro.SerializationInterop.AlraDor {
 public sealed partial class Analytics : pb::IMessage<Analytics> {
   #region Nested types
   /// <summary>Container for nested types declared in the Analytics message type.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public static partial class Types {
     public sealed partial class Import : pb::IMessage<Import> {
       #region Nested types
@@ -274,7 +273,6 @@ public sealed partial class Analytics : pb::IMessage<Analytics> {
 
       #region Nested types
       /// <summary>Container for nested types declared in the Import message type.</summary>
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       public static partial class Types {
         public sealed partial class SongSelect : pb::IMessage<SongSelect> {
           private static readonly pb::MessageParser<SongSelect> _parser = new pb::MessageParser<SongSelect>(() => new SongSelect());

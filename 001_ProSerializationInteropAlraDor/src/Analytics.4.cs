@@ -238,13 +238,6 @@ public sealed partial class Analytics: pb::IMessage<Analytics> {
         }
 
       }
-      /// <summary>
-      /// Each case value is the field number of its oneof member. None means no member is set.
-      /// </summary>
-      public enum SyncTypeOneofCase {
-        None = 0,
-        Local = 1,
-      }
     }
 
     public sealed partial class MultiTracks: pb::IMessage<MultiTracks> {

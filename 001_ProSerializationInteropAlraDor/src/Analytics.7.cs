@@ -388,7 +388,6 @@ public sealed partial class Analytics : pb::IMessage<Analytics>
 
       #region Nested types
       /// <summary>Container for nested types declared in the UI message type.</summary>
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       public static partial class Types {
         public sealed partial class QuickSearch : pb::IMessage<QuickSearch>
         {

@@ -17,7 +17,6 @@ namespace Pro.SerializationInterop.AlraDor {
 		, global::System.IEquatable<Analytics>
 		, pb::IDeepCloneable<Analytics> {
 		/// <summary>Holder for nested types.</summary>
-		[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
 		public static partial class Types {
 			/// <summary>
 			/// For messages capturing UI state. UI here is any user interface that
@@ -28,7 +27,6 @@ namespace Pro.SerializationInterop.AlraDor {
 				, global::System.IEquatable<UI>
 				, pb::IDeepCloneable<UI> {
 				/// <summary>Holder for nested types.</summary>
-				[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
 				public static partial class Types {
 					/// <summary>
 					/// Toolbar on the main view/window. The toolbar is quite special as it
@@ -42,7 +40,6 @@ namespace Pro.SerializationInterop.AlraDor {
 						, global::System.IEquatable<Toolbar>
 						, pb::IDeepCloneable<Toolbar> {
 						/// <summary>Holder for nested types.</summary>
-						[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
 						public static partial class Types {
 							/// <summary>
 							/// Represents an application the theme toolbar buttons. Differentiates

@@ -127,7 +127,6 @@ namespace Pro.SerializationInterop.AlraDor {
 
       #region Nested types
       /// <summary>Container for nested types declared in the Analytics message type.</summary>
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       public static partial class Types {
         /// <summary>
         /// This is our toplevel protobuf event message.
