@@ -103,7 +103,7 @@ namespace Pro.SerializationInterop.Tests
             Assert.Equal(new[] { "application_info", "clock", "timers" }, TimersDocument.Descriptor.Fields.InFieldNumberOrder().Select(f => f.Name));
             var document = new TimersDocument
             {
-                ApplicationInfo = new ApplicationInfo { Application = ApplicationInfo.Types.Application.Propresenter },
+                ApplicationInfo = new ApplicationInfo { Application = ApplicationInfo.Types.Application.Scoreboard },
                 Clock = new Clock(),
                 Timers = { new Timer(), new Timer() },
             };
