@@ -119,7 +119,7 @@ namespace Pro.SerializationInterop.AlraDor.Service.Document
 
                         public const int KindFieldNumber = 1;
 
-                        private Pro.SerializationInterop.AlraDor.Service.Document.Types.Kind kind_;
+                        private Pro.SerializationInterop.AlraDor.Service.Document.Document.Types.Kind kind_;
 
                         public const int PathFieldNumber = 2;
 
@@ -180,7 +180,7 @@ namespace Pro.SerializationInterop.AlraDor.Service.Document
 
                         [System.Diagnostics.DebuggerNonUserCodeAttribute]
                         [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-                        public Pro.SerializationInterop.AlraDor.Service.Document.Types.Kind Kind
+                        public Pro.SerializationInterop.AlraDor.Service.Document.Document.Types.Kind Kind
                         {
                             get
                             {
@@ -241,7 +241,7 @@ namespace Pro.SerializationInterop.AlraDor.Service.Document
                         public override int GetHashCode()
                         {
                             var num = 1;
-                            if (Kind != Pro.SerializationInterop.AlraDor.Service.Document.Types.Kind.Folder)
+                            if (Kind != Pro.SerializationInterop.AlraDor.Service.Document.Document.Types.Kind.Folder)
                             {
                                 num ^= Kind.GetHashCode();
                             }
@@ -267,7 +267,7 @@ namespace Pro.SerializationInterop.AlraDor.Service.Document
                         [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                         public void WriteTo(Google.Protobuf.CodedOutputStream output)
                         {
-                            if (Kind != Pro.SerializationInterop.AlraDor.Service.Document.Types.Kind.Folder)
+                            if (Kind != Pro.SerializationInterop.AlraDor.Service.Document.Document.Types.Kind.Folder)
                             {
                                 output.WriteRawTag(8);
                                 output.WriteEnum((int)Kind);
@@ -288,7 +288,7 @@ namespace Pro.SerializationInterop.AlraDor.Service.Document
                         public int CalculateSize()
                         {
                             var num = 0;
-                            if (Kind != Pro.SerializationInterop.AlraDor.Service.Document.Types.Kind.Folder)
+                            if (Kind != Pro.SerializationInterop.AlraDor.Service.Document.Document.Types.Kind.Folder)
                             {
                                 num += 1 + Google.Protobuf.CodedOutputStream.ComputeEnumSize((int)Kind);
                             }
@@ -311,7 +311,7 @@ namespace Pro.SerializationInterop.AlraDor.Service.Document
                             {
                                 return;
                             }
-                            if (other.Kind != Pro.SerializationInterop.AlraDor.Service.Document.Types.Kind.Folder)
+                            if (other.Kind != Pro.SerializationInterop.AlraDor.Service.Document.Document.Types.Kind.Folder)
                             {
                                 Kind = other.Kind;
                             }
@@ -339,7 +339,7 @@ namespace Pro.SerializationInterop.AlraDor.Service.Document
                                         _unknownFields = Google.Protobuf.UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
                                         continue;
                                     case 8:
-                                        Kind = (Pro.SerializationInterop.AlraDor.Service.Document.Types.Kind)input.ReadEnum();
+                                        Kind = (Pro.SerializationInterop.AlraDor.Service.Document.Document.Types.Kind)input.ReadEnum();
                                         continue;
                                     case 18:
                                         break;
@@ -626,7 +626,7 @@ namespace Pro.SerializationInterop.AlraDor.Service.Document
                             {
                                 num ^= Uuid.GetHashCode();
                             }
-                            if (Scope != Scope.Private)
+                            if (Scope != Scope.Shared)
                             {
                                 num ^= Scope.GetHashCode();
                             }
@@ -670,7 +670,7 @@ namespace Pro.SerializationInterop.AlraDor.Service.Document
                                 output.WriteRawTag(10);
                                 output.WriteString(Uuid);
                             }
-                            if (Scope != Scope.Private)
+                            if (Scope != Scope.Shared)
                             {
                                 output.WriteRawTag(16);
                                 output.WriteEnum((int)Scope);
@@ -710,7 +710,7 @@ namespace Pro.SerializationInterop.AlraDor.Service.Document
                             {
                                 num += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Uuid);
                             }
-                            if (Scope != Scope.Private)
+                            if (Scope != Scope.Shared)
                             {
                                 num += 1 + Google.Protobuf.CodedOutputStream.ComputeEnumSize((int)Scope);
                             }
@@ -749,7 +749,7 @@ namespace Pro.SerializationInterop.AlraDor.Service.Document
                             {
                                 Uuid = other.Uuid;
                             }
-                            if (other.Scope != Scope.Private)
+                            if (other.Scope != Scope.Shared)
                             {
                                 Scope = other.Scope;
                             }
@@ -845,7 +845,7 @@ namespace Pro.SerializationInterop.AlraDor.Service.Document
 
                 public const int KindFieldNumber = 2;
 
-                private Pro.SerializationInterop.AlraDor.Service.Document.Types.Kind kind_;
+                private Pro.SerializationInterop.AlraDor.Service.Document.Document.Types.Kind kind_;
 
                 public const int PathFieldNumber = 3;
 

@@ -777,9 +777,8 @@ namespace Pro.SerializationInterop.AlraDor.Service.Workspace {
         public override int GetHashCode() {
           int hash = 1;
           hash ^= workspaces_.GetHashCode();
-          // Remote contributes to the hash only when it differs from OperationsProgress, so a
-          // catalog whose Remote has that value hashes as if the field were absent.
-          if (Remote != global::Pro.SerializationInterop.AlraDor.Service.Workspace.Notification.Types.Catalog.Types.Remote.OperationsProgress) hash ^= Remote.GetHashCode();
+          // Remote contributes to the hash only when it differs from Unspecified, its default.
+          if (Remote != global::Pro.SerializationInterop.AlraDor.Service.Workspace.Notification.Types.Catalog.Types.Remote.Unspecified) hash ^= Remote.GetHashCode();
           if (HasActiveLocalUuid) hash ^= ActiveLocalUuid.GetHashCode();
           if (MigrationVersion != 0) hash ^= MigrationVersion.GetHashCode();
           if (NeedsImport != false) hash ^= NeedsImport.GetHashCode();

@@ -1028,7 +1028,7 @@ public sealed partial class MaterializeMediaAsset : pb::IMessage<MaterializeMedi
   public static pbr::MessageDescriptor Descriptor {
     // Index into the file's top-level messages in declaration order. Adding or moving a message
     // ahead of this one shifts it.
-    get { return global::Pro.SerializationInterop.AlraDor.Service.Workspace.Call.WorkspaceCallsReflection.Descriptor.MessageTypes[19]; }
+    get { return global::Pro.SerializationInterop.AlraDor.Service.Workspace.Call.WorkspaceCallsReflection.Descriptor.MessageTypes[18]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
