@@ -99,7 +99,7 @@ public sealed class AddMediaReference : pb::IMessage<AddMediaReference>
   }
 
   public const int PriorityFieldNumber = 3;
-  private global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority priority_ = global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority.HIGH;
+  private global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority priority_ = global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority.Background;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority Priority {
@@ -361,7 +361,7 @@ public sealed class AddMediaReference : pb::IMessage<AddMediaReference>
     // when their presence differs.
     if (id_ != null) hash ^= Id.GetHashCode();
     if (Url.Length != 0) hash ^= Url.GetHashCode();
-    if (Priority != global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority.HIGH) hash ^= Priority.GetHashCode();
+    if (Priority != global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority.Background) hash ^= Priority.GetHashCode();
     if (transformation_ != null) hash ^= Transformation.GetHashCode();
     if (HasManageMedia) hash ^= ManageMedia.GetHashCode();
     if (HasUserInitiated) hash ^= UserInitiated.GetHashCode();
@@ -400,10 +400,10 @@ public sealed class AddMediaReference : pb::IMessage<AddMediaReference>
       output.WriteRawTag(18);
       output.WriteString(Url);
     }
-    // Priority.HIGH is the field initializer's value and is never written, so a reader that skips
-    // the field gets HIGH back. Changing the initializer without changing this check, the size
+    // Priority.Background is the field initializer's value and is never written, so a reader that skips
+    // the field gets Background back. Changing the initializer without changing this check, the size
     // check and the merge check would make a round trip change the value.
-    if (Priority != global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority.HIGH) {
+    if (Priority != global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority.Background) {
       output.WriteRawTag(24);
       output.WriteEnum((int) Priority);
     }
@@ -462,7 +462,7 @@ public sealed class AddMediaReference : pb::IMessage<AddMediaReference>
     if (Url.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(Url);
     }
-    if (Priority != global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority.HIGH) {
+    if (Priority != global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority.Background) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Priority);
     }
     if (transformation_ != null) {
@@ -521,9 +521,9 @@ public sealed class AddMediaReference : pb::IMessage<AddMediaReference>
     if (other.Url.Length != 0) {
       Url = other.Url;
     }
-    // A source whose priority is HIGH cannot override a non-HIGH value here, because HIGH is
+    // A source whose priority is Background cannot override another value here, because Background is
     // treated as "not set" in the same way the writer treats it.
-    if (other.Priority != global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority.HIGH) {
+    if (other.Priority != global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority.Background) {
       Priority = other.Priority;
     }
     if (other.transformation_ != null) {

@@ -66,12 +66,12 @@ namespace Pro.SerializationInterop.AlraDor.MediaManagement.v2 {
     }
 
     public const int EffectsFieldNumber = 1;
-    private static readonly pb::FieldCodec<global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Effect> _repeated_effects_codec
-        = pb::FieldCodec.ForMessage(10, global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Effect.Parser);
-    private readonly pbc::RepeatedField<global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Effect> effects_ = new pbc::RepeatedField<global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Effect>();
+    private static readonly pb::FieldCodec<global::Pro.SerializationInterop.AlraDor.Effect> _repeated_effects_codec
+        = pb::FieldCodec.ForMessage(10, global::Pro.SerializationInterop.AlraDor.Effect.Parser);
+    private readonly pbc::RepeatedField<global::Pro.SerializationInterop.AlraDor.Effect> effects_ = new pbc::RepeatedField<global::Pro.SerializationInterop.AlraDor.Effect>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public pbc::RepeatedField<global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Effect> Effects {
+    public pbc::RepeatedField<global::Pro.SerializationInterop.AlraDor.Effect> Effects {
       get { return effects_; }
     }
 
@@ -186,10 +186,10 @@ namespace Pro.SerializationInterop.AlraDor.MediaManagement.v2 {
     }
 
     public const int AlphaTypeFieldNumber = 12;
-    private global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.AlphaType alphaType_ = global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.AlphaType.None;
+    private global::Pro.SerializationInterop.AlraDor.AlphaType alphaType_ = global::Pro.SerializationInterop.AlraDor.AlphaType.Unknown;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.AlphaType AlphaType {
+    public global::Pro.SerializationInterop.AlraDor.AlphaType AlphaType {
       get { return alphaType_; }
       set {
         alphaType_ = value;
@@ -257,7 +257,7 @@ namespace Pro.SerializationInterop.AlraDor.MediaManagement.v2 {
       if (InsetsBottom != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(InsetsBottom);
       if (FlipHorizontally != false) hash ^= FlipHorizontally.GetHashCode();
       if (FlipVertically != false) hash ^= FlipVertically.GetHashCode();
-      if (AlphaType != global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.AlphaType.None) hash ^= AlphaType.GetHashCode();
+      if (AlphaType != global::Pro.SerializationInterop.AlraDor.AlphaType.Unknown) hash ^= AlphaType.GetHashCode();
       if (UseDefaultNativeRotation != false) hash ^= UseDefaultNativeRotation.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -319,7 +319,7 @@ namespace Pro.SerializationInterop.AlraDor.MediaManagement.v2 {
         output.WriteRawTag(88);
         output.WriteBool(FlipVertically);
       }
-      if (AlphaType != global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.AlphaType.None) {
+      if (AlphaType != global::Pro.SerializationInterop.AlraDor.AlphaType.Unknown) {
         output.WriteRawTag(96);
         output.WriteEnum((int) AlphaType);
       }
@@ -372,7 +372,7 @@ namespace Pro.SerializationInterop.AlraDor.MediaManagement.v2 {
       if (FlipVertically != false) {
         size += 1 + 1;
       }
-      if (AlphaType != global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.AlphaType.None) {
+      if (AlphaType != global::Pro.SerializationInterop.AlraDor.AlphaType.Unknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AlphaType);
       }
       if (UseDefaultNativeRotation != false) {
@@ -423,7 +423,7 @@ namespace Pro.SerializationInterop.AlraDor.MediaManagement.v2 {
       if (other.FlipVertically != false) {
         FlipVertically = other.FlipVertically;
       }
-      if (other.AlphaType != global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.AlphaType.None) {
+      if (other.AlphaType != global::Pro.SerializationInterop.AlraDor.AlphaType.Unknown) {
         AlphaType = other.AlphaType;
       }
       if (other.UseDefaultNativeRotation != false) {
@@ -505,7 +505,7 @@ namespace Pro.SerializationInterop.AlraDor.MediaManagement.v2 {
           // The cast keeps numbers outside the declared AlphaType members as they are, so an
           // unknown value read from the wire is written back unchanged.
           case 96: {
-            AlphaType = (global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.AlphaType) input.ReadEnum();
+            AlphaType = (global::Pro.SerializationInterop.AlraDor.AlphaType) input.ReadEnum();
             break;
           }
           case 104: {
@@ -597,10 +597,10 @@ namespace Pro.SerializationInterop.AlraDor.MediaManagement.v2 {
 
     public const int PriorityFieldNumber = 3;
     /// <summary>
-    /// Lowest is the default, so a request that leaves priority at Lowest writes no priority field
+    /// Background is the default, so a request that leaves priority at Background writes no priority field
     /// at all.
     /// </summary>
-    private global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority priority_ = global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority.Lowest;
+    private global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority priority_ = global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority.Background;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority Priority {
@@ -671,7 +671,7 @@ namespace Pro.SerializationInterop.AlraDor.MediaManagement.v2 {
       int hash = 1;
       if (id_ != null) hash ^= Id.GetHashCode();
       if (transformation_ != null) hash ^= Transformation.GetHashCode();
-      if (Priority != global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority.Lowest) hash ^= Priority.GetHashCode();
+      if (Priority != global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority.Background) hash ^= Priority.GetHashCode();
       if (HasUserInitiated) hash ^= UserInitiated.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -696,7 +696,7 @@ namespace Pro.SerializationInterop.AlraDor.MediaManagement.v2 {
         output.WriteRawTag(18);
         output.WriteMessage(Transformation);
       }
-      if (Priority != global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority.Lowest) {
+      if (Priority != global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority.Background) {
         output.WriteRawTag(24);
         output.WriteEnum((int) Priority);
       }
@@ -721,7 +721,7 @@ namespace Pro.SerializationInterop.AlraDor.MediaManagement.v2 {
       if (transformation_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(Transformation);
       }
-      if (Priority != global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority.Lowest) {
+      if (Priority != global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority.Background) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Priority);
       }
       if (HasUserInitiated) {
@@ -753,7 +753,7 @@ namespace Pro.SerializationInterop.AlraDor.MediaManagement.v2 {
         }
         Transformation.MergeFrom(other.Transformation);
       }
-      if (other.Priority != global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority.Lowest) {
+      if (other.Priority != global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.Priority.Background) {
         Priority = other.Priority;
       }
       // Presence is carried across, so an explicit false in the source overrides true here, unlike
