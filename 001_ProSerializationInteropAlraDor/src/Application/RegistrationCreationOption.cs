@@ -5,19 +5,19 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Pro.SerializationInterop.AlraDor.Application {
+namespace Registration {
 
   #region Messages
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-  public sealed class RegistrationCreationOption : pb::IMessage<RegistrationCreationOption> {
+  public sealed class CreationOption : pb::IMessage<CreationOption> {
     private pb::UnknownFieldSet _unknownFields;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public static pb::MessageParser<RegistrationCreationOption> Parser { get { return _parser; } }
+    public static pb::MessageParser<CreationOption> Parser { get { return _parser; } }
 
-    private static readonly pb::MessageParser<RegistrationCreationOption> _parser = new pb::MessageParser<RegistrationCreationOption>(() => new RegistrationCreationOption());
+    private static readonly pb::MessageParser<CreationOption> _parser = new pb::MessageParser<CreationOption>(() => new CreationOption());
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
@@ -25,7 +25,7 @@ namespace Pro.SerializationInterop.AlraDor.Application {
     public static pbr::MessageDescriptor Descriptor {
       // The index is the position of this message among the top-level types in its descriptor file
       // and must follow the schema order.
-      get { return ParamsReflection.Descriptor.MessageTypes[3]; }
+      get { return global::Registration.RegistrationServiceReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -38,13 +38,13 @@ namespace Pro.SerializationInterop.AlraDor.Application {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public RegistrationCreationOption() {
+    public CreationOption() {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public RegistrationCreationOption(RegistrationCreationOption other) : this() {
+    public CreationOption(CreationOption other) : this() {
       // Only unknown fields exist to copy, so the clone holds exactly the data the source read.
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
@@ -52,21 +52,21 @@ namespace Pro.SerializationInterop.AlraDor.Application {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public RegistrationCreationOption Clone() {
-      return new RegistrationCreationOption(this);
+    public CreationOption Clone() {
+      return new CreationOption(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public override bool Equals(object other) {
-      return Equals(other as RegistrationCreationOption);
+      return Equals(other as CreationOption);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public bool Equals(RegistrationCreationOption other) {
+    public bool Equals(CreationOption other) {
       if (ReferenceEquals(other, null)) {
         return false;
       }
@@ -121,7 +121,7 @@ namespace Pro.SerializationInterop.AlraDor.Application {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public void MergeFrom(RegistrationCreationOption other) {
+    public void MergeFrom(CreationOption other) {
       if (other == null) {
         return;
       }
