@@ -155,6 +155,63 @@ namespace Pro.SerializationInterop.Tests
         }
 
         [Fact]
+        public void ContentProviderItemListAndImportResultsRoundTrip()
+        {
+            RoundTrip(new ContentProvider.GetItemList { FolderId = "f-1", IncludeMedia = true, IncludePresentations = true, Streamed = true, Limit = 50 });
+            var items = new ContentProvider.GetItemList.Types.Result
+            {
+                Partial = new ContentProvider.GetItemList.Types.Result.Types.Partial
+                {
+                    ItemType = ContentProvider.ItemType.Media,
+                    HasMore = true,
+                    Items =
+                    {
+                        new ContentProvider.Item { Id = "i-1", Name = "Song", ItemType = ContentProvider.ItemType.Presentation, Presentation = new ContentProvider.Item.Types.Presentation { ItemCount = 4 } },
+                        new ContentProvider.Item
+                        {
+                            Id = "i-2",
+                            Name = "Loop",
+                            Thumbnail = ByteString.CopyFrom(1, 2),
+                            ItemType = ContentProvider.ItemType.Media,
+                            Media = new ContentProvider.Item.Types.Media
+                            {
+                                MediaType = ContentProvider.Item.Types.Media.Types.MediaType.Video,
+                                Renditions = { new ContentProvider.Item.Types.Media.Types.Rendition { Id = "r-1", Width = 1920, Height = 1080, Duration = 12.5 } },
+                            },
+                        },
+                        new ContentProvider.Item { Id = "i-3", Resource = new ContentProvider.Item.Types.Resource { Attachments = { new ContentProvider.Item.Types.Resource.Types.Attachment { Id = "a-1", Name = "chart.pdf" } } } },
+                    },
+                },
+            };
+            RoundTrip(items);
+            var decoded = ContentProvider.GetItemList.Types.Result.Parser.ParseFrom(items.ToByteArray());
+            Assert.Equal(ContentProvider.GetItemList.Types.Result.ResultOneofCase.Partial, decoded.ResultCase);
+            Assert.Equal(ContentProvider.Item.ItemOneofCase.Resource, decoded.Partial.Items[2].ItemCase);
+            Assert.False(decoded.Partial.Items[0].HasThumbnail);
+
+            var imported = new ContentProvider.ImportPresentation.Types.Result
+            {
+                Ok = new ContentProvider.ImportPresentation.Types.Result.Types.Ok
+                {
+                    WorkspaceId = new Pro.SerializationInterop.AlraDor.UUID { String = "w-1" },
+                    PresentationUuids = { new Pro.SerializationInterop.AlraDor.UUID { String = "p-1" }, new Pro.SerializationInterop.AlraDor.UUID { String = "p-2" } },
+                    PresentationChanges =
+                    {
+                        new ContentProvider.ImportPresentation.Types.Result.Types.PresentationChange
+                        {
+                            Action = ContentProvider.ImportPresentation.Types.Result.Types.PresentationChange.Types.Action.Replace,
+                            DocumentId = new Pro.SerializationInterop.AlraDor.UUID { String = "p-1" },
+                            Presentation = new Pro.SerializationInterop.AlraDor.Presentation { Name = "Song" },
+                        },
+                    },
+                },
+            };
+            RoundTrip(imported);
+            RoundTrip(new ContentProvider.ResolveUrl { ItemId = "i-2", ItemType = ContentProvider.ItemType.Media, RenditionId = "r-1", Purpose = ContentProvider.ResolveUrl.Types.Purpose.Playback });
+            RoundTrip(new ContentProvider.ResolveUrl.Types.Result { Ok = new Pro.SerializationInterop.AlraDor.ResolvedUrl() });
+        }
+
+        [Fact]
         public void ApplicationStartParamsAndStartEventRoundTrip()
         {
             var start = new ApplicationStartParams
