@@ -10,7 +10,8 @@ using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Pro.SerializationInterop.AlraDor.Service.Document {
-  public sealed partial class Notification   {
+  public sealed partial class Notification : pb::IMessage<Notification>
+  {
     public static partial class Types {
       public sealed partial class UnsubscribeComplete : pb::IMessage<UnsubscribeComplete>
           , pb::IBufferMessage

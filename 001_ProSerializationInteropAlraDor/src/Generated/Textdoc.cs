@@ -1222,6 +1222,7 @@ namespace Pro.SerializationInterop.AlraDor.TextDoc {
 
           }
           public sealed partial class Shadow : pb::IMessage<Shadow>
+              , pb::IBufferMessage
           {
             private pb::UnknownFieldSet _unknownFields;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1387,6 +1388,12 @@ namespace Pro.SerializationInterop.AlraDor.TextDoc {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public void WriteTo(pb::CodedOutputStream output) {
+              output.WriteRawMessage(this);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
               if (Enabled != false) {
                 output.WriteRawTag(8);
                 output.WriteBool(Enabled);
@@ -1412,10 +1419,9 @@ namespace Pro.SerializationInterop.AlraDor.TextDoc {
                 output.WriteDouble(Offset);
               }
               if (_unknownFields != null) {
-                _unknownFields.WriteTo(output);
+                _unknownFields.WriteTo(ref output);
               }
             }
-
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -1445,6 +1451,49 @@ namespace Pro.SerializationInterop.AlraDor.TextDoc {
               return size;
             }
 
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+              uint tag;
+              while ((tag = input.ReadTag()) != 0) {
+              if ((tag & 7) == 4) {
+                // Abort on any end group tag.
+                return;
+              }
+              switch(tag) {
+                  default:
+                    _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                    break;
+                  case 8: {
+                    Enabled = input.ReadBool();
+                    break;
+                  }
+                  case 17: {
+                    BlurRadius = input.ReadDouble();
+                    break;
+                  }
+                  case 25: {
+                    Opacity = input.ReadDouble();
+                    break;
+                  }
+                  case 34: {
+                    if (color_ == null) {
+                      Color = new global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.Color();
+                    }
+                    input.ReadMessage(Color);
+                    break;
+                  }
+                  case 41: {
+                    Angle = input.ReadDouble();
+                    break;
+                  }
+                  case 49: {
+                    Offset = input.ReadDouble();
+                    break;
+                  }
+                }
+              }
+            }
 
           }
 
@@ -4076,6 +4125,7 @@ namespace Pro.SerializationInterop.AlraDor.TextDoc {
         }
         public static partial class Types {
           public sealed partial class TextFill : pb::IMessage<TextFill>
+              , pb::IBufferMessage
           {
             private pb::UnknownFieldSet _unknownFields;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -4273,6 +4323,12 @@ namespace Pro.SerializationInterop.AlraDor.TextDoc {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public void WriteTo(pb::CodedOutputStream output) {
+              output.WriteRawMessage(this);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
               if (fillCase_ == FillOneofCase.SolidFill) {
                 output.WriteRawTag(10);
                 output.WriteMessage(SolidFill);
@@ -4298,10 +4354,9 @@ namespace Pro.SerializationInterop.AlraDor.TextDoc {
                 output.WriteMessage(BackgroundInvertFill);
               }
               if (_unknownFields != null) {
-                _unknownFields.WriteTo(output);
+                _unknownFields.WriteTo(ref output);
               }
             }
-
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -4331,6 +4386,76 @@ namespace Pro.SerializationInterop.AlraDor.TextDoc {
               return size;
             }
 
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+              uint tag;
+              while ((tag = input.ReadTag()) != 0) {
+              if ((tag & 7) == 4) {
+                // Abort on any end group tag.
+                return;
+              }
+              switch(tag) {
+                  default:
+                    _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                    break;
+                  case 10: {
+                    global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.SolidFill subBuilder = new global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.SolidFill();
+                    if (fillCase_ == FillOneofCase.SolidFill) {
+                      subBuilder.MergeFrom(SolidFill);
+                    }
+                    input.ReadMessage(subBuilder);
+                    SolidFill = subBuilder;
+                    break;
+                  }
+                  case 18: {
+                    global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.GradientFill subBuilder = new global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.GradientFill();
+                    if (fillCase_ == FillOneofCase.GradientFill) {
+                      subBuilder.MergeFrom(GradientFill);
+                    }
+                    input.ReadMessage(subBuilder);
+                    GradientFill = subBuilder;
+                    break;
+                  }
+                  case 26: {
+                    global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.CutOutFill subBuilder = new global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.CutOutFill();
+                    if (fillCase_ == FillOneofCase.CutOutFill) {
+                      subBuilder.MergeFrom(CutOutFill);
+                    }
+                    input.ReadMessage(subBuilder);
+                    CutOutFill = subBuilder;
+                    break;
+                  }
+                  case 34: {
+                    global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.MediaFill subBuilder = new global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.MediaFill();
+                    if (fillCase_ == FillOneofCase.MediaFill) {
+                      subBuilder.MergeFrom(MediaFill);
+                    }
+                    input.ReadMessage(subBuilder);
+                    MediaFill = subBuilder;
+                    break;
+                  }
+                  case 42: {
+                    global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.BackgroundBlurFill subBuilder = new global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.BackgroundBlurFill();
+                    if (fillCase_ == FillOneofCase.BackgroundBlurFill) {
+                      subBuilder.MergeFrom(BackgroundBlurFill);
+                    }
+                    input.ReadMessage(subBuilder);
+                    BackgroundBlurFill = subBuilder;
+                    break;
+                  }
+                  case 50: {
+                    global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.BackgroundInvertFill subBuilder = new global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.BackgroundInvertFill();
+                    if (fillCase_ == FillOneofCase.BackgroundInvertFill) {
+                      subBuilder.MergeFrom(BackgroundInvertFill);
+                    }
+                    input.ReadMessage(subBuilder);
+                    BackgroundInvertFill = subBuilder;
+                    break;
+                  }
+                }
+              }
+            }
 
           }
 

@@ -5474,7 +5474,6 @@ namespace Pro.SerializationInterop.AlraDor.Service.Workspace {
             public const int PercentFieldNumber = 4;
             private uint percent_;
 
-
           }
 
         }
