@@ -1,0 +1,6 @@
+namespace Pro.SerializationInterop.AlraDor {
+
+  public sealed partial class UUID : global::Pro.SerializationInterop.IUUID {
+  }
+
+}
