@@ -23,9 +23,9 @@ namespace Pro.SerializationInterop.AlraDor {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 4 must match this message's position among the top-level messages of the descriptor
+      // Index 3 must match this message's position among the top-level messages of the descriptor
       // that ScreensReflection holds.
-      get { return global::Pro.SerializationInterop.AlraDor.ScreensReflection.Descriptor.MessageTypes[4]; }
+      get { return global::Pro.SerializationInterop.AlraDor.ScreensReflection.Descriptor.MessageTypes[3]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

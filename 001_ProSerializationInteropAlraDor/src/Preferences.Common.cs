@@ -328,10 +328,10 @@ namespace Pro.SerializationInterop.AlraDor
               /// <summary>Field number for the "foreground_scaling" field.</summary>
               public const int ForegroundScalingFieldNumber = 1;
               /// <summary>
-              /// NoScale is the default. It is never written and is also what an absent field reads
+              /// Fit is the default. It is never written and is also what an absent field reads
               /// as.
               /// </summary>
-              private global::Pro.SerializationInterop.AlraDor.Media.Types.ScaleBehavior foregroundScaling_ = global::Pro.SerializationInterop.AlraDor.Media.Types.ScaleBehavior.NoScale;
+              private global::Pro.SerializationInterop.AlraDor.Media.Types.ScaleBehavior foregroundScaling_ = global::Pro.SerializationInterop.AlraDor.Media.Types.ScaleBehavior.Fit;
               /// <summary>Property declaration for the "foreground_scaling" field.</summary>
               public global::Pro.SerializationInterop.AlraDor.Media.Types.ScaleBehavior ForegroundScaling {
                 get { return foregroundScaling_; }
@@ -353,7 +353,7 @@ namespace Pro.SerializationInterop.AlraDor
     
               /// <summary>Field number for the "background_scaling" field.</summary>
               public const int BackgroundScalingFieldNumber = 2;
-              private global::Pro.SerializationInterop.AlraDor.Media.Types.ScaleBehavior backgroundScaling_ = global::Pro.SerializationInterop.AlraDor.Media.Types.ScaleBehavior.NoScale;
+              private global::Pro.SerializationInterop.AlraDor.Media.Types.ScaleBehavior backgroundScaling_ = global::Pro.SerializationInterop.AlraDor.Media.Types.ScaleBehavior.Fit;
               /// <summary>Property declaration for the "background_scaling" field.</summary>
               public global::Pro.SerializationInterop.AlraDor.Media.Types.ScaleBehavior BackgroundScaling {
                 get { return backgroundScaling_; }
@@ -445,11 +445,11 @@ namespace Pro.SerializationInterop.AlraDor
               [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
               public override int GetHashCode() {
                 int hash = 1;
-                // Scaling contributes to the hash only when it is not NoScale, in line with how it
+                // Scaling contributes to the hash only when it is not Fit, in line with how it
                 // is written.
-                if (ForegroundScaling != global::Pro.SerializationInterop.AlraDor.Media.Types.ScaleBehavior.NoScale) hash ^= ForegroundScaling.GetHashCode();
+                if (ForegroundScaling != global::Pro.SerializationInterop.AlraDor.Media.Types.ScaleBehavior.Fit) hash ^= ForegroundScaling.GetHashCode();
                 if (ForegroundIsBlurred != false) hash ^= ForegroundIsBlurred.GetHashCode();
-                if (BackgroundScaling != global::Pro.SerializationInterop.AlraDor.Media.Types.ScaleBehavior.NoScale) hash ^= BackgroundScaling.GetHashCode();
+                if (BackgroundScaling != global::Pro.SerializationInterop.AlraDor.Media.Types.ScaleBehavior.Fit) hash ^= BackgroundScaling.GetHashCode();
                 if (BackgroundIsBlurred != false) hash ^= BackgroundIsBlurred.GetHashCode();
                 if (image_ != null) hash ^= Image.GetHashCode();
                 if (video_ != null) hash ^= Video.GetHashCode();
@@ -474,13 +474,13 @@ namespace Pro.SerializationInterop.AlraDor
                 // Fields are written in field-number order: 1 and 2 as enums (tags 8 and 16), then
                 // 3 to 5 as messages (26, 34, 42), then 6 and 7 as bools (48, 56). The order
                 // differs from the declaration order.
-                if (ForegroundScaling != global::Pro.SerializationInterop.AlraDor.Media.Types.ScaleBehavior.NoScale) {
+                if (ForegroundScaling != global::Pro.SerializationInterop.AlraDor.Media.Types.ScaleBehavior.Fit) {
                   output.WriteRawTag(8);
                   // The enum is written as its integer value, so values this code does not name
                   // still round-trip.
                   output.WriteEnum((int) ForegroundScaling);
                 }
-                if (BackgroundScaling != global::Pro.SerializationInterop.AlraDor.Media.Types.ScaleBehavior.NoScale) {
+                if (BackgroundScaling != global::Pro.SerializationInterop.AlraDor.Media.Types.ScaleBehavior.Fit) {
                   output.WriteRawTag(16);
                   output.WriteEnum((int) BackgroundScaling);
                 }
@@ -514,7 +514,7 @@ namespace Pro.SerializationInterop.AlraDor
               [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
               public int CalculateSize() {
                 int size = 0;
-                if (ForegroundScaling != global::Pro.SerializationInterop.AlraDor.Media.Types.ScaleBehavior.NoScale) {
+                if (ForegroundScaling != global::Pro.SerializationInterop.AlraDor.Media.Types.ScaleBehavior.Fit) {
                   // The enum size depends on its value. Values 0 to 127 take one varint byte, so a
                   // scaling of 1 costs 2 bytes, while a negative value costs 10.
                   size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ForegroundScaling);
@@ -522,7 +522,7 @@ namespace Pro.SerializationInterop.AlraDor
                 if (ForegroundIsBlurred != false) {
                   size += 1 + 1;
                 }
-                if (BackgroundScaling != global::Pro.SerializationInterop.AlraDor.Media.Types.ScaleBehavior.NoScale) {
+                if (BackgroundScaling != global::Pro.SerializationInterop.AlraDor.Media.Types.ScaleBehavior.Fit) {
                   size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) BackgroundScaling);
                 }
                 if (BackgroundIsBlurred != false) {
@@ -550,15 +550,15 @@ namespace Pro.SerializationInterop.AlraDor
                 if (other == null) {
                   return;
                 }
-                // As with the bools, a source left at NoScale cannot reset a scaling that is
+                // As with the bools, a source left at Fit cannot reset a scaling that is
                 // already set here.
-                if (other.ForegroundScaling != global::Pro.SerializationInterop.AlraDor.Media.Types.ScaleBehavior.NoScale) {
+                if (other.ForegroundScaling != global::Pro.SerializationInterop.AlraDor.Media.Types.ScaleBehavior.Fit) {
                   ForegroundScaling = other.ForegroundScaling;
                 }
                 if (other.ForegroundIsBlurred != false) {
                   ForegroundIsBlurred = other.ForegroundIsBlurred;
                 }
-                if (other.BackgroundScaling != global::Pro.SerializationInterop.AlraDor.Media.Types.ScaleBehavior.NoScale) {
+                if (other.BackgroundScaling != global::Pro.SerializationInterop.AlraDor.Media.Types.ScaleBehavior.Fit) {
                   BackgroundScaling = other.BackgroundScaling;
                 }
                 if (other.BackgroundIsBlurred != false) {
@@ -694,10 +694,10 @@ namespace Pro.SerializationInterop.AlraDor
                   /// <summary>Field number for the "layer_type" field.</summary>
                   public const int LayerTypeFieldNumber = 1;
                   /// <summary>
-                  /// Undefined is the default. It is not written and is what an absent field reads
+                  /// Background is the default. It is not written and is what an absent field reads
                   /// as.
                   /// </summary>
-                  private global::Pro.SerializationInterop.AlraDor.Action.Types.LayerType layerType_ = global::Pro.SerializationInterop.AlraDor.Action.Types.LayerType.Undefined;
+                  private global::Pro.SerializationInterop.AlraDor.Action.Types.LayerType layerType_ = global::Pro.SerializationInterop.AlraDor.Action.Types.LayerType.Background;
                   /// <summary>Property declaration for the "layer_type" field.</summary>
                   public global::Pro.SerializationInterop.AlraDor.Action.Types.LayerType LayerType {
                     get { return layerType_; }
@@ -768,7 +768,7 @@ namespace Pro.SerializationInterop.AlraDor
                     int hash = 1;
                     // Only non-default enum values and a present Duration feed the hash, matching
                     // what Equals and WriteTo treat as set.
-                    if (LayerType != global::Pro.SerializationInterop.AlraDor.Action.Types.LayerType.Undefined) hash ^= LayerType.GetHashCode();
+                    if (LayerType != global::Pro.SerializationInterop.AlraDor.Action.Types.LayerType.Background) hash ^= LayerType.GetHashCode();
                     if (duration_ != null) hash ^= Duration.GetHashCode();
                     if (NextBehavior != global::Pro.SerializationInterop.AlraDor.Cue.Types.CompletionTargetType.None) hash ^= NextBehavior.GetHashCode();
                     if (_unknownFields != null) {
@@ -790,7 +790,7 @@ namespace Pro.SerializationInterop.AlraDor
                   public void WriteTo(pb::CodedOutputStream output) {
                     // The tags are 8 for field 1 as a varint, 18 for field 2 length-delimited, and
                     // 24 for field 3 as a varint.
-                    if (LayerType != global::Pro.SerializationInterop.AlraDor.Action.Types.LayerType.Undefined) {
+                    if (LayerType != global::Pro.SerializationInterop.AlraDor.Action.Types.LayerType.Background) {
                       output.WriteRawTag(8);
                       output.WriteEnum((int) LayerType);
                     }

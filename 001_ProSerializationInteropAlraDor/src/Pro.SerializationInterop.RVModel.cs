@@ -475,45 +475,6 @@ namespace Pro.SerializationInterop.AlraDor {
     }
     #endregion
 
-    #region Enums
-    /// <summary>
-    /// Each value is the field number of the matching member of the control oneof, and None means
-    /// no member is set. The numbers are part of the wire format, so existing ones must not change.
-    /// </summary>
-    public enum ControlTypeOneofCase {
-      None = 0,
-      Play = 1,
-      Pause = 2,
-      Rewind = 3,
-      Fastforward = 4,
-      SkipBack = 5,
-      SkipForward = 6,
-      StepBack = 7,
-      StepForward = 8,
-      GoToStart = 9,
-      GoToEnd = 10,
-      JumpToTime = 11,
-      JumpToPercent = 12,
-      MarkIn = 13,
-      MarkOut = 14,
-      SetScaleMode = 15,
-      SetFlippedMode = 16,
-      SetPlayRate = 17,
-      SetRotation = 18,
-      TogglePlayback = 19,
-      SetEffects = 20,
-      UpdateEffect = 21,
-      BeginScrub = 22,
-      EndScrub = 23,
-      ScrubToTime = 24,
-      ScrubToPercent = 25,
-      SetAudioFade = 26,
-      SetAudioProperties = 27,
-      SetAlphaType = 28,
-    }
-
-    #endregion
-
   }
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]

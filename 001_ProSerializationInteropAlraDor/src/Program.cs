@@ -39,7 +39,7 @@ namespace Pro.SerializationInterop.AlraDor {
 
                 /// <summary>
                 /// This is the only declared field: number 1, sent as a varint.
-                /// DrawingNativeRotation0 counts as unset everywhere in this type.
+                /// RotateStandard counts as unset everywhere in this type.
                 /// </summary>
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
@@ -78,7 +78,7 @@ namespace Pro.SerializationInterop.AlraDor {
                     // The hash starts at 1 and XORs in only the parts that differ from their
                     // defaults. Messages that Equals treats as equal therefore get the same hash.
                     int hash = 1;
-                    if (Rotation != Media.Types.DrawingProperties.Types.NativeRotationType.DrawingNativeRotation0) hash ^= Rotation.GetHashCode();
+                    if (Rotation != Media.Types.DrawingProperties.Types.NativeRotationType.RotateStandard) hash ^= Rotation.GetHashCode();
                     if (_unknownFields != null) {
                         hash ^= _unknownFields.GetHashCode();
                     }
@@ -95,10 +95,10 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                 public void WriteTo(global::Google.Protobuf.CodedOutputStream output) {
-                    // DrawingNativeRotation0 is treated as unset and is not written, so it costs
+                    // RotateStandard is treated as unset and is not written, so it costs
                     // no bytes on the wire. CalculateSize, GetHashCode and MergeFrom use the same
                     // test and must stay in step with this one.
-                    if (Rotation != Media.Types.DrawingProperties.Types.NativeRotationType.DrawingNativeRotation0) {
+                    if (Rotation != Media.Types.DrawingProperties.Types.NativeRotationType.RotateStandard) {
                         // Tag 8 is field 1 with wire type 0 (varint), since (1 << 3) | 0 = 8.
                         output.WriteRawTag(8);
                         output.WriteEnum((int)Rotation);
@@ -112,7 +112,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                 public int CalculateSize() {
                     int size = 0;
-                    if (Rotation != Media.Types.DrawingProperties.Types.NativeRotationType.DrawingNativeRotation0) {
+                    if (Rotation != Media.Types.DrawingProperties.Types.NativeRotationType.RotateStandard) {
                         // This is one byte for tag 8 plus the varint of the enum value. For
                         // example, a value of 3 takes 1 + 1 = 2 bytes and a value of 200 takes 1 +
                         // 2 = 3 bytes. A negative value is sign-extended to a ten-byte varint.
@@ -131,9 +131,9 @@ namespace Pro.SerializationInterop.AlraDor {
                         return;
                     }
                     // Only a non-default rotation overwrites the current one. Merging a message
-                    // that holds DrawingNativeRotation0 therefore never resets a rotation that is
+                    // that holds RotateStandard therefore never resets a rotation that is
                     // already set.
-                    if (other.Rotation != Media.Types.DrawingProperties.Types.NativeRotationType.DrawingNativeRotation0) {
+                    if (other.Rotation != Media.Types.DrawingProperties.Types.NativeRotationType.RotateStandard) {
                         Rotation = other.Rotation;
                     }
                     _unknownFields = global::Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -178,7 +178,7 @@ namespace Pro.SerializationInterop.AlraDor {
 
             /// <summary>
             /// This command message has a single enum field, alpha_type, with field number 1.
-            /// Opaque is its default and is never put on the wire.
+            /// Unknown is its default and is never put on the wire.
             /// </summary>
             [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
             public sealed class SetAlphaTypeControlType : Google.Protobuf.IMessage<SetAlphaTypeControlType>, Google.Protobuf.IMessage, System.IEquatable<SetAlphaTypeControlType>, Google.Protobuf.IDeepCloneable<SetAlphaTypeControlType> {
@@ -219,11 +219,11 @@ namespace Pro.SerializationInterop.AlraDor {
                 /// <summary>Field number for the "alpha_type" field.</summary>
                 public const int AlphaTypeFieldNumber = 1;
                 /// <summary>
-                /// The field starts at Opaque, the same value that WriteTo, CalculateSize,
+                /// The field starts at Unknown, the same value that WriteTo, CalculateSize,
                 /// GetHashCode and MergeFrom treat as unset. A parsed message with no field 1
-                /// therefore reads back as Opaque.
+                /// therefore reads back as Unknown.
                 /// </summary>
-                private AlphaType alphaType_ = AlphaType.Opaque;
+                private AlphaType alphaType_ = AlphaType.Unknown;
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                 public AlphaType AlphaType {
@@ -256,8 +256,8 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                 public override int GetHashCode() {
                     int hash = 1;
-                    // Opaque adds nothing to the hash, matching the default skipped by WriteTo.
-                    if (AlphaType != AlphaType.Opaque) hash ^= AlphaType.GetHashCode();
+                    // Unknown adds nothing to the hash, matching the default skipped by WriteTo.
+                    if (AlphaType != AlphaType.Unknown) hash ^= AlphaType.GetHashCode();
                     if (_unknownFields != null) {
                         hash ^= _unknownFields.GetHashCode();
                     }
@@ -273,9 +273,9 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                 public void WriteTo(global::Google.Protobuf.CodedOutputStream output) {
-                    // Opaque is skipped, so a message holding only the default serializes to zero
+                    // Unknown is skipped, so a message holding only the default serializes to zero
                     // bytes apart from any unknown fields.
-                    if (AlphaType != AlphaType.Opaque) {
+                    if (AlphaType != AlphaType.Unknown) {
                         output.WriteRawTag(8);
                         output.WriteEnum((int)AlphaType);
                     }
@@ -288,7 +288,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                 public int CalculateSize() {
                     int size = 0;
-                    if (AlphaType != AlphaType.Opaque) {
+                    if (AlphaType != AlphaType.Unknown) {
                         // This is one byte for tag 8 plus the varint of the enum value. For
                         // example, a value of 1 takes 2 bytes in total.
                         size += 1 + global::Google.Protobuf.CodedOutputStream.ComputeEnumSize((int)AlphaType);
@@ -305,8 +305,8 @@ namespace Pro.SerializationInterop.AlraDor {
                     if (ReferenceEquals(other, null)) {
                         return;
                     }
-                    // A merge never resets an already-set alpha type back to Opaque.
-                    if (other.AlphaType != AlphaType.Opaque) {
+                    // A merge never resets an already-set alpha type back to Unknown.
+                    if (other.AlphaType != AlphaType.Unknown) {
                         AlphaType = other.AlphaType;
                     }
                     _unknownFields = global::Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -336,7 +336,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 }
 
                 /// <summary>
-                /// Each parse starts from a new instance whose alpha type is Opaque.
+                /// Each parse starts from a new instance whose alpha type is Unknown.
                 /// </summary>
                 private static readonly pb::MessageParser<SetAlphaTypeControlType> _parser = new pb::MessageParser<SetAlphaTypeControlType>(() => new SetAlphaTypeControlType());
             }

@@ -66,7 +66,7 @@ namespace Pro.SerializationInterop.AlraDor {
       // types are listed single, combined, then edge blend, and that order must match the nested
       // messages in the descriptor. CloudProPresenterScreen passes null because it has no oneofs,
       // enums or nested types.
-      descriptor = pbr::FileDescriptor.FromGeneratedCode(pb::ByteString.FromBase64(file),
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(pb::ByteString.FromBase64(file).ToByteArray(),
           new pbr::FileDescriptor[] { global::Pro.SerializationInterop.AlraDor.ColorReflection.Descriptor, global::Pro.SerializationInterop.AlraDor.GraphicsDataReflection.Descriptor, global::Pro.SerializationInterop.AlraDor.ScreensReflection.Descriptor, global::Pro.SerializationInterop.AlraDor.UuidReflection.Descriptor },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Pro.SerializationInterop.AlraDor.ProPresenterScreen), global::Pro.SerializationInterop.AlraDor.ProPresenterScreen.Parser, new[]{ "Name", "ScreenType", "ArrangementSingle", "ArrangementCombined", "ArrangementEdgeBlend", "BackgroundColor", "Uuid", "BackgroundColorEnabled", "RenderingEnabled" }, new[]{ "Arrangement", "RenderingEnabledOptional" }, new[]{ typeof(global::Pro.SerializationInterop.AlraDor.ProPresenterScreen.Types.ScreenType) }, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Pro.SerializationInterop.AlraDor.ProPresenterScreen.Types.SingleArrangement), global::Pro.SerializationInterop.AlraDor.ProPresenterScreen.Types.SingleArrangement.Parser, new[]{ "Screens" }, null, null, null, null),

@@ -11,9 +11,9 @@ namespace Pro.SerializationInterop.AlraDor {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static Google.Protobuf.Reflection.MessageDescriptor Descriptor {
-      // Index 2 picks the third message type of the Propresenter file descriptor and must follow
+      // Index 1 picks the second message type of the Propresenter file descriptor and must follow
       // the declaration order there.
-      get { return global::Pro.SerializationInterop.AlraDor.PropresenterReflection.Descriptor.MessageTypes[2]; }
+      get { return global::Pro.SerializationInterop.AlraDor.PropresenterReflection.Descriptor.MessageTypes[1]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -34,9 +34,9 @@ public sealed partial class SlideThumbnailRequest : pb::IMessage<SlideThumbnailR
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    // Index 21 is this message's position in the file descriptor's message list and must follow
+    // Index 23 is this message's position in the file descriptor's message list and must follow
     // the declaration order in the .proto file.
-    get { return global::Pro.SerializationInterop.AlraDor.ProCoreReflection.Descriptor.MessageTypes[21]; }
+    get { return global::Pro.SerializationInterop.AlraDor.ProCoreReflection.Descriptor.MessageTypes[23]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
