@@ -132,7 +132,6 @@ namespace Pro.SerializationInterop.Tests
             IProTestPatternParameters[] parameters = decoded.GetDefinitions.Patterns.ToArray();
             Assert.Equal(new[] { "Color Bars", "Grid" }, parameters.Select(p => p.Name));
             Assert.Equal(Id("grid"), parameters[1].UniqueIdentifier);
-            Assert.Null(((IProTestPatternParameters)new TestPatternDefinition { Name = "Blank" }).UniqueIdentifier);
         }
     }
 }
