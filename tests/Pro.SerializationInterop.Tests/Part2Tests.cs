@@ -115,6 +115,24 @@ namespace Pro.SerializationInterop.Tests
         }
 
         [Fact]
+        public void EnumFieldsAtTheirZeroValueStayOffTheWire()
+        {
+            IMessage[] atDefault =
+            {
+                new ControlTransport.Types.SetAlphaTypeControlType { AlphaType = AlphaType.Unknown },
+                new ControlTransport.Types.SetNativeRotationControlType { Rotation = Media.Types.DrawingProperties.Types.NativeRotationType.RotateStandard },
+                new Preferences.Types.Import { ForegroundScaling = Media.Types.ScaleBehavior.Fit, BackgroundScaling = Media.Types.ScaleBehavior.Fit },
+                new Preferences.Types.Import.Types.Image { LayerType = Action.Types.LayerType.Background },
+            };
+            foreach (var message in atDefault)
+            {
+                Assert.Empty(message.ToByteArray());
+                var empty = (IMessage)System.Activator.CreateInstance(message.GetType());
+                Assert.Equal(empty.GetHashCode(), message.GetHashCode());
+            }
+        }
+
+        [Fact]
         public void TestPatternRequestAndResponseRoundTripAndDefinitionsAnswerAsParameters()
         {
             var bars = new TestPatternDefinition { UniqueIdentifier = Id("bars"), Name = "Color Bars" };
