@@ -824,15 +824,11 @@ namespace Pro.SerializationInterop.AlraDor {
       }
       public sealed partial class Import : pb::IMessage<Import>
       {
-
-        partial void OnConstruction();
         public static partial class Types {
           public sealed partial class Image : pb::IMessage<Image>
               , pb::IBufferMessage
           {
             private static readonly pb::MessageParser<Image> _parser = new pb::MessageParser<Image>(() => new Image());
-
-            partial void OnConstruction();
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -4360,23 +4356,13 @@ namespace Pro.SerializationInterop.AlraDor {
             [pbr::OriginalName("PAUSE_FOR_ALL_MEDIA")] PauseForAllMedia = 3,
             [pbr::OriginalName("PAUSE_IF_AUDIO")] PauseIfAudio = 4,
           }
-          public sealed partial class NDIDiscovery : pb::IMessage<NDIDiscovery>
-          {
-
-            partial void OnConstruction();
-
-          }
           public sealed partial class SearchPaths : pb::IMessage<SearchPaths>
           {
-
-            partial void OnConstruction();
             public static partial class Types {
               public sealed partial class Path : pb::IMessage<Path>
                   , pb::IBufferMessage
               {
                 private static readonly pb::MessageParser<Path> _parser = new pb::MessageParser<Path>(() => new Path());
-
-                partial void OnConstruction();
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

@@ -1242,8 +1242,6 @@ namespace Pro.SerializationInterop.AlraDor {
   {
     private static readonly pb::MessageParser<ControlTransport> _parser = new pb::MessageParser<ControlTransport>(() => new ControlTransport());
 
-    partial void OnConstruction();
-
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
@@ -4329,8 +4327,6 @@ namespace Pro.SerializationInterop.AlraDor {
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static pb::MessageParser<SetNativeRotationControlType> Parser { get { return _parser; } }
 
-        partial void OnConstruction();
-
         /// <summary>Field number for the "rotation" field.</summary>
         public const int RotationFieldNumber = 1;
         private global::Pro.SerializationInterop.AlraDor.Media.Types.DrawingProperties.Types.NativeRotationType rotation_ = global::Pro.SerializationInterop.AlraDor.Media.Types.DrawingProperties.Types.NativeRotationType.RotateStandard;
@@ -4340,8 +4336,6 @@ namespace Pro.SerializationInterop.AlraDor {
           , pb::IBufferMessage
       {
         private static readonly pb::MessageParser<UpdateEffectControlType> _parser = new pb::MessageParser<UpdateEffectControlType>(() => new UpdateEffectControlType());
-
-        partial void OnConstruction();
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -5097,20 +5091,8 @@ namespace Pro.SerializationInterop.AlraDor {
         private bool shouldFadeOut_;
 
       }
-      public sealed partial class SetAudioPropertiesType : pb::IMessage<SetAudioPropertiesType>
-      {
-
-        partial void OnConstruction();
-
-      }
 
     }
-
-  }
-  public sealed partial class AudioInputSettings : pb::IMessage<AudioInputSettings>
-  {
-
-    partial void OnConstruction();
 
   }
 
@@ -11897,12 +11879,6 @@ namespace Pro.SerializationInterop.AlraDor {
         }
       }
     }
-
-  }
-  public sealed partial class SlideThumbnailRequest : pb::IMessage<SlideThumbnailRequest>
-  {
-
-    partial void OnConstruction();
 
   }
 

@@ -37,7 +37,6 @@ namespace Pro.SerializationInterop.AlraDor {
     }
 
   }
-  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class TestPatternDefinition : pb::IMessage<TestPatternDefinition>
       , pb::IBufferMessage
   {

@@ -10,7 +10,6 @@ using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Pro.SerializationInterop.AlraDor {
-  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class UUID : pb::IMessage<UUID>
       , pb::IBufferMessage
   {
