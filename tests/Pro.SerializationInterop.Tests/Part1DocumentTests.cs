@@ -10,18 +10,6 @@ namespace Pro.SerializationInterop.Tests
     {
         static UUID Id(string s) => new UUID { String = s };
 
-        // Encode, decode, compare; format and parse JSON; bytes cut short must throw.
-        static void RoundTrip<T>(T message) where T : IMessage<T>, new()
-        {
-            var parser = new MessageParser<T>(() => new T());
-            var bytes = message.ToByteArray();
-            var decoded = parser.ParseFrom(bytes);
-            Assert.Equal(message, decoded);
-            Assert.Equal(bytes, decoded.ToByteArray());
-            var json = JsonFormatter.Default.Format(message);
-            Assert.Equal(message, JsonParser.Default.Parse<T>(json));
-            Assert.Throws<InvalidProtocolBufferException>(() => parser.ParseFrom(bytes.Take(bytes.Length - 1).ToArray()));
-        }
 
         [Fact]
         public void PresentationWithArrangementsCueGroupsCuesCcliAndTimelineRoundTrips()
@@ -62,7 +50,7 @@ namespace Pro.SerializationInterop.Tests
             presentation.CueGroups.Add(new Presentation.Types.CueGroup { Group = new Group(), CueIdentifiers = { Id("c-1"), Id("c-2") } });
             presentation.CueGroups.Add(new Presentation.Types.CueGroup { Group = new Group(), CueIdentifiers = { Id("c-3") } });
 
-            RoundTrip(presentation);
+            MessageAssert.RoundTrips(presentation);
         }
 
         [Fact]
@@ -92,7 +80,7 @@ namespace Pro.SerializationInterop.Tests
                 Playlists = new Playlist.Types.PlaylistArray { Playlists = { inner, new Playlist { Uuid = Id("pl-3"), Name = "Empty" } } },
             };
 
-            RoundTrip(root);
+            MessageAssert.RoundTrips(root);
             Assert.Equal(Playlist.ChildrenTypeOneofCase.Items, Playlist.Parser.ParseFrom(root.ToByteArray()).Playlists.Playlists[0].ChildrenTypeCase);
         }
 
@@ -108,7 +96,7 @@ namespace Pro.SerializationInterop.Tests
                 Timers = { new Timer(), new Timer() },
             };
 
-            RoundTrip(document);
+            MessageAssert.RoundTrips(document);
         }
     }
 }

@@ -8,17 +8,6 @@ namespace Pro.SerializationInterop.Tests
     /// <summary>Part 2's jobs: library and settings documents, core process messages, test patterns.</summary>
     public class Part2Tests
     {
-        static T RoundTrip<T>(T message, MessageParser<T> parser) where T : IMessage<T>
-        {
-            byte[] bytes = message.ToByteArray();
-            T decoded = parser.ParseFrom(bytes);
-            Assert.Equal(message, decoded);
-            T fromJson = parser.ParseJson(JsonFormatter.Default.Format(message));
-            Assert.Equal(message, fromJson);
-            Assert.Throws<InvalidProtocolBufferException>(() => parser.ParseFrom(bytes.Take(bytes.Length - 1).ToArray()));
-            return decoded;
-        }
-
         static UUID Id(string s) => new UUID { String = s };
 
         [Fact]
@@ -78,7 +67,7 @@ namespace Pro.SerializationInterop.Tests
                 new SendData { MessageId = 4, CcliDocument = ccli },
             };
             foreach (var sent in documents)
-                Assert.Equal(sent.MessageTypeCase, RoundTrip(sent, SendData.Parser).MessageTypeCase);
+                Assert.Equal(sent.MessageTypeCase, MessageAssert.RoundTrips(sent).MessageTypeCase);
         }
 
         [Fact]
@@ -99,7 +88,7 @@ namespace Pro.SerializationInterop.Tests
                 new ControlTransport { SetPlayRate = new ControlTransport.Types.SetPlayRateControlType { PlayRate = 2 } },
             };
             foreach (var command in commands)
-                Assert.Equal(command.ControlTypeCase, RoundTrip(command, ControlTransport.Parser).ControlTypeCase);
+                Assert.Equal(command.ControlTypeCase, MessageAssert.RoundTrips(command).ControlTypeCase);
 
             var trigger = new TriggerCue
             {
@@ -111,7 +100,7 @@ namespace Pro.SerializationInterop.Tests
                 Presentation = new TriggerCue.Types.PresentationCue { Presentation = new Presentation { Name = "Welcome" }, ArrangementId = Id("main"), CueIndex = 3 },
                 Playlist = new Playlist { Name = "Sunday", Uuid = Id("sunday") },
             };
-            RoundTrip(trigger, TriggerCue.Parser);
+            MessageAssert.RoundTrips(trigger);
         }
 
         [Fact]
@@ -141,11 +130,11 @@ namespace Pro.SerializationInterop.Tests
             {
                 GetThumbnail = new TestPatternRequest.Types.GetThumbnail { Pattern = grid, Width = 320, Height = 180 },
             };
-            Assert.Equal(TestPatternRequest.RequestOneofCase.GetThumbnail, RoundTrip(request, TestPatternRequest.Parser).RequestCase);
+            Assert.Equal(TestPatternRequest.RequestOneofCase.GetThumbnail, MessageAssert.RoundTrips(request).RequestCase);
 
             var response = new TestPatternResponse { GetDefinitions = new TestPatternResponse.Types.GetDefinitions() };
             response.GetDefinitions.Patterns.Add(new[] { bars, grid });
-            var decoded = RoundTrip(response, TestPatternResponse.Parser);
+            var decoded = MessageAssert.RoundTrips(response);
 
             IProTestPatternParameters[] parameters = decoded.GetDefinitions.Patterns.ToArray();
             Assert.Equal(new[] { "Color Bars", "Grid" }, parameters.Select(p => p.Name));

@@ -23,35 +23,26 @@ namespace Pro.SerializationInterop.Tests
         static ProApiOut GroupInvite()
         {
             var group = new NetworkAPI.Types.Group { Name = "Booth" };
-            group.Members.Add(new NetworkAPI.Types.Group.Types.Member { IpAddress = "10.0.0.2", Port = 50001 });
-            group.Members.Add(new NetworkAPI.Types.Group.Types.Member { IpAddress = "10.0.0.3", Port = 50002 });
-            var invite = new NetworkAPI.Types.GroupInvite { GroupInfo = group, Secret = "s3cret", Prospect = new NetworkAPI.Types.Group.Types.Member { IpAddress = "10.0.0.9", Port = 50009 } };
+            group.Members.Add(new NetworkAPI.Types.Group.Types.Member { IpAddress = "127.0.0.2", Port = 50001 });
+            group.Members.Add(new NetworkAPI.Types.Group.Types.Member { IpAddress = "127.0.0.3", Port = 50002 });
+            var invite = new NetworkAPI.Types.GroupInvite { GroupInfo = group, Secret = "s3cret", Prospect = new NetworkAPI.Types.Group.Types.Member { IpAddress = "127.0.0.9", Port = 50009 } };
             return new ProApiOut { NetworkApi = new NetworkAPI { GroupChange = new NetworkAPI.Types.GroupChange { Invite = invite } } };
         }
 
         static NetworkLinkDocument LinkDocument()
         {
             var group = new ProLink.Types.GroupDefinition { Name = "Booth", Secret = "s3cret", Timestamp = new Timestamp { Seconds = 1700000000 }, GroupIdentifier = new UUID { String = "6F1D" } };
-            group.Members.Add(new ProLink.Types.GroupDefinition.Types.Member { Ip = "10.0.0.2", Port = 50001 });
-            group.Members.Add(new ProLink.Types.GroupDefinition.Types.Member { Ip = "10.0.0.3", Port = 50002 });
+            group.Members.Add(new ProLink.Types.GroupDefinition.Types.Member { Ip = "127.0.0.2", Port = 50001 });
+            group.Members.Add(new ProLink.Types.GroupDefinition.Types.Member { Ip = "127.0.0.3", Port = 50002 });
             return new NetworkLinkDocument { GroupInfo = group, ApplicationInfo = new ApplicationInfo { Platform = ApplicationInfo.Types.Platform.Windows }, Enabled = true };
-        }
-
-        static void RoundTrip<T>(T message, MessageParser<T> parser) where T : IMessage<T>
-        {
-            var bytes = message.ToByteArray();
-            var decoded = parser.ParseFrom(bytes);
-            Assert.Equal(message, decoded);
-            Assert.Equal(bytes, decoded.ToByteArray());
-            Assert.Equal(message, parser.ParseJson(JsonFormatter.Default.Format(decoded)));
         }
 
         [Fact]
         public void ProApiMessagesAndNetworkLinkDocumentRoundTrip()
         {
-            RoundTrip(TriggerFromPlaylist(), ProApiIn.Parser);
-            RoundTrip(GroupInvite(), ProApiOut.Parser);
-            RoundTrip(LinkDocument(), NetworkLinkDocument.Parser);
+            MessageAssert.RoundTrips(TriggerFromPlaylist());
+            MessageAssert.RoundTrips(GroupInvite());
+            MessageAssert.RoundTrips(LinkDocument());
             var path = ProApiIn.Parser.ParseFrom(TriggerFromPlaylist().ToByteArray()).NetworkApi.Action.Trigger.Presentation.PlaylistIndexPath.IndexPathComponents;
             Assert.Equal(new[] { 1, 0, 4 }, new[] { path[0].Index, path[1].Index, path[2].Index });
             Assert.Equal("Sunday", path[1].Name);
@@ -60,13 +51,5 @@ namespace Pro.SerializationInterop.Tests
             Assert.Equal(2, NetworkLinkDocument.Parser.ParseFrom(LinkDocument().ToByteArray()).GroupInfo.Members.Count);
         }
 
-        [Fact]
-        public void BytesCutShortThrow()
-        {
-            var bytes = GroupInvite().ToByteArray();
-            Assert.Throws<InvalidProtocolBufferException>(() => ProApiOut.Parser.ParseFrom(bytes.AsSpan(0, bytes.Length - 1).ToArray()));
-            var document = LinkDocument().ToByteArray();
-            Assert.Throws<InvalidProtocolBufferException>(() => NetworkLinkDocument.Parser.ParseFrom(document.AsSpan(0, document.Length - 1).ToArray()));
-        }
     }
 }

@@ -39,28 +39,14 @@ namespace Pro.SerializationInterop.Tests
         [Fact]
         public void RequestAndResponseCarryingPlaylistsAndTimersRoundTrip()
         {
-            foreach (var message in new[] { PlaylistRequest(), PlaylistAndTimerResponse() })
-            {
-                var bytes = message.ToByteArray();
-                var decoded = NetworkAPI_v1.Parser.ParseFrom(bytes);
-                Assert.Equal(message, decoded);
-                Assert.Equal(bytes, decoded.ToByteArray());
-                Assert.Equal(message, NetworkAPI_v1.Parser.ParseJson(JsonFormatter.Default.Format(decoded)));
-            }
-            var response = NetworkAPI_v1.Parser.ParseFrom(PlaylistAndTimerResponse().ToByteArray()).Action;
+            var response = MessageAssert.RoundTrips(PlaylistAndTimerResponse()).Action;
             Assert.Equal(NetworkAPI_v1.Types.Action.ResponseOneofCase.TimerResponse, response.ResponseCase);
             Assert.Equal(API_v1_Timer.TimerConfigurationOneofCase.CountDownToTime, response.TimerResponse.Timers.Timers_[1].TimerConfigurationCase);
             Assert.Equal(3ul, response.SnapshotSequence);
-            var request = NetworkAPI_v1.Parser.ParseFrom(PlaylistRequest().ToByteArray()).Action;
+            var request = MessageAssert.RoundTrips(PlaylistRequest()).Action;
             Assert.Equal(NetworkAPI_v1.Types.Action.RequestOneofCase.PlaylistRequest, request.RequestCase);
             Assert.Equal(3, request.PlaylistRequest.PutPlaylist.Items.Count);
         }
 
-        [Fact]
-        public void RequestCutShortThrows()
-        {
-            var bytes = PlaylistRequest().ToByteArray();
-            Assert.Throws<InvalidProtocolBufferException>(() => NetworkAPI_v1.Parser.ParseFrom(bytes.AsSpan(0, bytes.Length - 3).ToArray()));
-        }
     }
 }

@@ -41,17 +41,8 @@ namespace Pro.SerializationInterop.Tests
             var events = Events();
             Assert.Equal(events.Length, events.Select(e => e.InteractionCase).Distinct().Count());
             foreach (var e in events)
-            {
-                var bytes = e.ToByteArray();
-                var decoded = Analytics.Types.Event.Parser.ParseFrom(bytes);
-                Assert.Equal(e, decoded);
-                Assert.Equal(e.InteractionCase, decoded.InteractionCase);
-                Assert.Equal(e, Analytics.Types.Event.Parser.ParseJson(JsonFormatter.Default.Format(decoded)));
-            }
+                Assert.Equal(e.InteractionCase, MessageAssert.RoundTrips(e).InteractionCase);
             Assert.NotEqual(events[1], events[2]);
-
-            var full = events[1].ToByteArray();
-            Assert.Throws<InvalidProtocolBufferException>(() => Analytics.Types.Event.Parser.ParseFrom(full.Take(full.Length - 1).ToArray()));
         }
 
         // The zero value of each enum is the field's default: a new message holds it and writes

@@ -20,18 +20,6 @@ namespace Pro.SerializationInterop.Tests
     /// <summary>Part 5's jobs: the services' calls, notifications, envelopes and start parameters.</summary>
     public class Part5ServiceTests
     {
-        // Encode, decode, compare; format and parse JSON; bytes cut short must throw.
-        static void RoundTrip<T>(T message) where T : IMessage<T>, new()
-        {
-            var parser = new MessageParser<T>(() => new T());
-            var bytes = message.ToByteArray();
-            var decoded = parser.ParseFrom(bytes);
-            Assert.Equal(message, decoded);
-            Assert.Equal(bytes, decoded.ToByteArray());
-            var json = JsonFormatter.Default.Format(message);
-            Assert.Equal(message, JsonParser.Default.Parse<T>(json));
-            Assert.Throws<InvalidProtocolBufferException>(() => parser.ParseFrom(bytes.Take(bytes.Length - 1).ToArray()));
-        }
 
         [Fact]
         public void RegistrationRequestAndCallbackRoundTrip()
@@ -48,7 +36,7 @@ namespace Pro.SerializationInterop.Tests
                     NewSeatType = NewSeatType.Presenter,
                 },
             };
-            RoundTrip(request);
+            MessageAssert.RoundTrips(request);
             Assert.Equal(Request.RequestOneofCase.Register, Request.Parser.ParseFrom(request.ToByteArray()).RequestCase);
 
             var callback = new Callback
@@ -64,14 +52,14 @@ namespace Pro.SerializationInterop.Tests
                     },
                 },
             };
-            RoundTrip(callback);
+            MessageAssert.RoundTrips(callback);
             Assert.Equal(2, Callback.Parser.ParseFrom(callback.ToByteArray()).UpgradesAvailable.Upgrades.Count);
         }
 
         [Fact]
         public void WorkspaceRenameCallResultAndNotificationsRoundTrip()
         {
-            RoundTrip(new Rename { CloudUuid = "cloud-1", Name = "Main campus", LocalUuid = "local-1" });
+            MessageAssert.RoundTrips(new Rename { CloudUuid = "cloud-1", Name = "Main campus", LocalUuid = "local-1" });
             var result = new Rename.Types.Result
             {
                 Error = new Error
@@ -83,7 +71,7 @@ namespace Pro.SerializationInterop.Tests
                     UnmanagedMediaPaths = { "/a.mov", "/b.png" },
                 },
             };
-            RoundTrip(result);
+            MessageAssert.RoundTrips(result);
             var decodedResult = Rename.Types.Result.Parser.ParseFrom(result.ToByteArray());
             Assert.True(decodedResult.Error.HasAvailableBytes);
             Assert.False(decodedResult.Error.HasHttpStatus);
@@ -102,7 +90,7 @@ namespace Pro.SerializationInterop.Tests
                     },
                 },
             };
-            RoundTrip(notification);
+            MessageAssert.RoundTrips(notification);
             Assert.Equal(WorkspaceNotification.NotificationOneofCase.Catalog, WorkspaceNotification.Parser.ParseFrom(notification.ToByteArray()).NotificationCase);
         }
 
@@ -121,7 +109,7 @@ namespace Pro.SerializationInterop.Tests
             state.Streams.Add(new DocumentNotification.Types.DeviceLocalState.Types.Stream { Uuid = "doc-2", IntrinsicKind = Pro.SerializationInterop.AlraDor.Service.Document.Intrinsic.Types.Kind.Calendar });
             var notification = new DocumentNotification { DeviceLocalState = state, Workspace = new Pro.SerializationInterop.AlraDor.Service.Document.Workspace() };
 
-            RoundTrip(notification);
+            MessageAssert.RoundTrips(notification);
             var streams = DocumentNotification.Parser.ParseFrom(notification.ToByteArray()).DeviceLocalState.Streams;
             Assert.Equal(DocumentNotification.Types.DeviceLocalState.Types.Stream.LocationOneofCase.Collection, streams[0].LocationCase);
             Assert.Equal(DocumentNotification.Types.DeviceLocalState.Types.Stream.LocationOneofCase.IntrinsicKind, streams[1].LocationCase);
@@ -135,7 +123,7 @@ namespace Pro.SerializationInterop.Tests
                 Header = new Helper.Workspace.RequestEnvelope.Types.Header { Id = "r-1" },
                 Add = new HelperCommon.AddMediaReference { Uuid = "m-1", Url = "file:///a.mov", Priority = HelperCommon.Priority.UserInitiated },
             };
-            RoundTrip(request);
+            MessageAssert.RoundTrips(request);
 
             var response = new Helper.Workspace.ResponseEnvelope
             {
@@ -148,16 +136,16 @@ namespace Pro.SerializationInterop.Tests
                     },
                 },
             };
-            RoundTrip(response);
+            MessageAssert.RoundTrips(response);
             var failed = new Helper.Workspace.ResponseEnvelope { Error = new HelperCommon.RequestError { Code = HelperCommon.RequestError.Types.ErrorCode.NotFound, Description = "no such media" } };
-            RoundTrip(failed);
+            MessageAssert.RoundTrips(failed);
             Assert.Equal(Helper.Workspace.ResponseEnvelope.ResultOneofCase.Error, Helper.Workspace.ResponseEnvelope.Parser.ParseFrom(failed.ToByteArray()).ResultCase);
         }
 
         [Fact]
         public void ContentProviderItemListAndImportResultsRoundTrip()
         {
-            RoundTrip(new ContentProvider.GetItemList { FolderId = "f-1", IncludeMedia = true, IncludePresentations = true, Streamed = true, Limit = 50 });
+            MessageAssert.RoundTrips(new ContentProvider.GetItemList { FolderId = "f-1", IncludeMedia = true, IncludePresentations = true, Streamed = true, Limit = 50 });
             var items = new ContentProvider.GetItemList.Types.Result
             {
                 Partial = new ContentProvider.GetItemList.Types.Result.Types.Partial
@@ -183,7 +171,7 @@ namespace Pro.SerializationInterop.Tests
                     },
                 },
             };
-            RoundTrip(items);
+            MessageAssert.RoundTrips(items);
             var decoded = ContentProvider.GetItemList.Types.Result.Parser.ParseFrom(items.ToByteArray());
             Assert.Equal(ContentProvider.GetItemList.Types.Result.ResultOneofCase.Partial, decoded.ResultCase);
             Assert.Equal(ContentProvider.Item.ItemOneofCase.Resource, decoded.Partial.Items[2].ItemCase);
@@ -206,9 +194,9 @@ namespace Pro.SerializationInterop.Tests
                     },
                 },
             };
-            RoundTrip(imported);
-            RoundTrip(new ContentProvider.ResolveUrl { ItemId = "i-2", ItemType = ContentProvider.ItemType.Media, RenditionId = "r-1", Purpose = ContentProvider.ResolveUrl.Types.Purpose.Playback });
-            RoundTrip(new ContentProvider.ResolveUrl.Types.Result { Ok = new Pro.SerializationInterop.AlraDor.ResolvedUrl() });
+            MessageAssert.RoundTrips(imported);
+            MessageAssert.RoundTrips(new ContentProvider.ResolveUrl { ItemId = "i-2", ItemType = ContentProvider.ItemType.Media, RenditionId = "r-1", Purpose = ContentProvider.ResolveUrl.Types.Purpose.Playback });
+            MessageAssert.RoundTrips(new ContentProvider.ResolveUrl.Types.Result { Ok = new Pro.SerializationInterop.AlraDor.ResolvedUrl() });
         }
 
         [Fact]
@@ -225,12 +213,12 @@ namespace Pro.SerializationInterop.Tests
                 ContentProviders = { new Pro.SerializationInterop.AlraDor.ContentProvider.CreationOption(), new Pro.SerializationInterop.AlraDor.ContentProvider.CreationOption() },
                 Automation = new AutomationCreationOption { DataFolder = "/data" },
             };
-            RoundTrip(start);
+            MessageAssert.RoundTrips(start);
             var decoded = ApplicationStartParams.Parser.ParseFrom(start.ToByteArray());
             Assert.Equal(ApplicationStartParams.ProcoreSourceOneofCase.ClientProcore, decoded.ProcoreSourceCase);
             Assert.Equal(2, decoded.ContentProviders.Count);
 
-            RoundTrip(new StartEvent { Progress = new StartProgress { Phase = StartProgress.Types.Phase.Migrating, CompletedUnits = 3, TotalUnits = 10, WorkspaceName = "Main" } });
+            MessageAssert.RoundTrips(new StartEvent { Progress = new StartProgress { Phase = StartProgress.Types.Phase.Migrating, CompletedUnits = 3, TotalUnits = 10, WorkspaceName = "Main" } });
         }
 
         [Fact]
@@ -245,9 +233,9 @@ namespace Pro.SerializationInterop.Tests
                     Transformation = new HelperCommon.Transformation { Rotation = 90, Width = 1920, Height = 1080, FlipVertically = true, AlphaType = Pro.SerializationInterop.AlraDor.AlphaType.Premultiplied },
                 },
             };
-            RoundTrip(request);
+            MessageAssert.RoundTrips(request);
             var response = new Media.ResponseEnvelope { Error = new HelperCommon.RequestError { Code = HelperCommon.RequestError.Types.ErrorCode.InvalidUuid, Description = "bad uuid" } };
-            RoundTrip(response);
+            MessageAssert.RoundTrips(response);
             Assert.Equal(Media.ResponseEnvelope.ResultOneofCase.Error, Media.ResponseEnvelope.Parser.ParseFrom(response.ToByteArray()).ResultCase);
 
             var v2 = new MediaV2.RequestEnvelope
@@ -260,7 +248,7 @@ namespace Pro.SerializationInterop.Tests
                 },
                 Workspace = new HelperCommonV2.Workspace(),
             };
-            RoundTrip(v2);
+            MessageAssert.RoundTrips(v2);
         }
 
         [Fact]
@@ -275,7 +263,7 @@ namespace Pro.SerializationInterop.Tests
                 Metadata = { { "k", "v" }, { "author", "me" } },
             });
             upload.Documents.Add(new CollaborationPOC.Types.Request.Types.UploadDocuments.Types.DocumentData { Id = "d-2", VersionVector = ByteString.CopyFrom(9) });
-            RoundTrip(new CollaborationPOC.Types.Request { UploadDocuments = upload });
+            MessageAssert.RoundTrips(new CollaborationPOC.Types.Request { UploadDocuments = upload });
 
             var response = new CollaborationPOC.Types.Response
             {
@@ -286,7 +274,7 @@ namespace Pro.SerializationInterop.Tests
                     Deleted = { "d-1", "d-2" },
                 },
             };
-            RoundTrip(response);
+            MessageAssert.RoundTrips(response);
             Assert.Equal(CollaborationPOC.Types.Response.ResponseTypeOneofCase.GetUpdates, CollaborationPOC.Types.Response.Parser.ParseFrom(response.ToByteArray()).ResponseTypeCase);
         }
 
@@ -341,7 +329,7 @@ namespace Pro.SerializationInterop.Tests
             document.Paragraphs.Add(new TextDocument.Types.Paragraph { Runs = { new TextDocument.Types.Run { Text = "How sweet the sound" } }, DefaultRunSettings = bold });
             document.Paragraphs.Add(new TextDocument.Types.Paragraph());
 
-            RoundTrip(document);
+            MessageAssert.RoundTrips(document);
             var decoded = TextDocument.Parser.ParseFrom(document.ToByteArray());
             Assert.Equal(3, decoded.Paragraphs.Count);
             Assert.Equal(TextDocument.Types.RunSettings.Types.TextFill.FillOneofCase.SolidFill, decoded.Paragraphs[0].Runs[0].RunSettings.TextFill.FillCase);
