@@ -1,4 +1,3 @@
-using System;
 using Google.Protobuf;
 using Pro.SerializationInterop.AlraDor;
 using Xunit;

@@ -1,4 +1,3 @@
-using System.Linq;
 using Google.Protobuf;
 using Pro.SerializationInterop.AlraDor.Application;
 using ProductInformation = Pro.SerializationInterop.AlraDor.Application.ProductInformation;
