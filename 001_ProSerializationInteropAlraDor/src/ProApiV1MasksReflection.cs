@@ -24,8 +24,7 @@ namespace Pro.SerializationInterop.AlraDor {
 
       // Chunks are joined in order before base64 decoding; splitting across strings changes
       // nothing, but the order and content must stay exact.
-      string[] values = new string[] {
-      "ChNwcm9BcGlWMU1hc2tzLnByb3RvEgdydi5kYXRhGhhwcm9BcGlWMUlkZW50",
+      string[] values = new string[] { "ChNwcm9BcGlWMU1hc2tzLnByb3RvEgdydi5kYXRhGhhwcm9BcGlWMUlkZW50",
       "aWZpZXIucHJvdG8ipAIKFEFQSV92MV9NYXNrc19SZXF1ZXN0EjQKBW1hc2tz",
       "GAEgASgLMiMucnYuZGF0YS5BUElfdjFfTWFza3NfUmVxdWVzdC5NYXNrc0gA",
       "EjkKCGdldF9tYXNrGAIgASgLMiUucnYuZGF0YS5BUElfdjFfTWFza3NfUmVx",
