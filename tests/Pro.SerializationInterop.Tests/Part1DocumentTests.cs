@@ -1,5 +1,4 @@
 using System.Linq;
-using Google.Protobuf;
 using Pro.SerializationInterop.AlraDor;
 using Xunit;
 
@@ -80,8 +79,7 @@ namespace Pro.SerializationInterop.Tests
                 Playlists = new Playlist.Types.PlaylistArray { Playlists = { inner, new Playlist { Uuid = Id("pl-3"), Name = "Empty" } } },
             };
 
-            MessageAssert.RoundTrips(root);
-            Assert.Equal(Playlist.ChildrenTypeOneofCase.Items, Playlist.Parser.ParseFrom(root.ToByteArray()).Playlists.Playlists[0].ChildrenTypeCase);
+            Assert.Equal(Playlist.ChildrenTypeOneofCase.Items, MessageAssert.RoundTrips(root).Playlists.Playlists[0].ChildrenTypeCase);
         }
 
         [Fact]

@@ -1,4 +1,3 @@
-using Google.Protobuf;
 using Pro.SerializationInterop.AlraDor;
 using Xunit;
 
@@ -39,15 +38,12 @@ namespace Pro.SerializationInterop.Tests
         [Fact]
         public void ProApiMessagesAndNetworkLinkDocumentRoundTrip()
         {
-            MessageAssert.RoundTrips(TriggerFromPlaylist());
-            MessageAssert.RoundTrips(GroupInvite());
-            MessageAssert.RoundTrips(LinkDocument());
-            var path = ProApiIn.Parser.ParseFrom(TriggerFromPlaylist().ToByteArray()).NetworkApi.Action.Trigger.Presentation.PlaylistIndexPath.IndexPathComponents;
+            var path = MessageAssert.RoundTrips(TriggerFromPlaylist()).NetworkApi.Action.Trigger.Presentation.PlaylistIndexPath.IndexPathComponents;
             Assert.Equal(new[] { 1, 0, 4 }, new[] { path[0].Index, path[1].Index, path[2].Index });
             Assert.Equal("Sunday", path[1].Name);
-            var invite = ProApiOut.Parser.ParseFrom(GroupInvite().ToByteArray()).NetworkApi.GroupChange.Invite;
+            var invite = MessageAssert.RoundTrips(GroupInvite()).NetworkApi.GroupChange.Invite;
             Assert.Equal(50002, invite.GroupInfo.Members[1].Port);
-            Assert.Equal(2, NetworkLinkDocument.Parser.ParseFrom(LinkDocument().ToByteArray()).GroupInfo.Members.Count);
+            Assert.Equal(2, MessageAssert.RoundTrips(LinkDocument()).GroupInfo.Members.Count);
         }
 
     }

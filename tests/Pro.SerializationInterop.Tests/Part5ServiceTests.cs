@@ -35,8 +35,7 @@ namespace Pro.SerializationInterop.Tests
                     NewSeatType = NewSeatType.Presenter,
                 },
             };
-            MessageAssert.RoundTrips(request);
-            Assert.Equal(Request.RequestOneofCase.Register, Request.Parser.ParseFrom(request.ToByteArray()).RequestCase);
+            Assert.Equal(Request.RequestOneofCase.Register, MessageAssert.RoundTrips(request).RequestCase);
 
             var callback = new Callback
             {
@@ -51,8 +50,7 @@ namespace Pro.SerializationInterop.Tests
                     },
                 },
             };
-            MessageAssert.RoundTrips(callback);
-            Assert.Equal(2, Callback.Parser.ParseFrom(callback.ToByteArray()).UpgradesAvailable.Upgrades.Count);
+            Assert.Equal(2, MessageAssert.RoundTrips(callback).UpgradesAvailable.Upgrades.Count);
         }
 
         [Fact]
@@ -70,8 +68,7 @@ namespace Pro.SerializationInterop.Tests
                     UnmanagedMediaPaths = { "/a.mov", "/b.png" },
                 },
             };
-            MessageAssert.RoundTrips(result);
-            var decodedResult = Rename.Types.Result.Parser.ParseFrom(result.ToByteArray());
+            var decodedResult = MessageAssert.RoundTrips(result);
             Assert.True(decodedResult.Error.HasAvailableBytes);
             Assert.False(decodedResult.Error.HasHttpStatus);
 
@@ -89,8 +86,7 @@ namespace Pro.SerializationInterop.Tests
                     },
                 },
             };
-            MessageAssert.RoundTrips(notification);
-            Assert.Equal(WorkspaceNotification.NotificationOneofCase.Catalog, WorkspaceNotification.Parser.ParseFrom(notification.ToByteArray()).NotificationCase);
+            Assert.Equal(WorkspaceNotification.NotificationOneofCase.Catalog, MessageAssert.RoundTrips(notification).NotificationCase);
         }
 
         [Fact]
@@ -108,8 +104,7 @@ namespace Pro.SerializationInterop.Tests
             state.Streams.Add(new DocumentNotification.Types.DeviceLocalState.Types.Stream { Uuid = "doc-2", IntrinsicKind = Pro.SerializationInterop.AlraDor.Service.Document.Intrinsic.Types.Kind.Calendar });
             var notification = new DocumentNotification { DeviceLocalState = state, Workspace = new Pro.SerializationInterop.AlraDor.Service.Document.Workspace() };
 
-            MessageAssert.RoundTrips(notification);
-            var streams = DocumentNotification.Parser.ParseFrom(notification.ToByteArray()).DeviceLocalState.Streams;
+            var streams = MessageAssert.RoundTrips(notification).DeviceLocalState.Streams;
             Assert.Equal(DocumentNotification.Types.DeviceLocalState.Types.Stream.LocationOneofCase.Collection, streams[0].LocationCase);
             Assert.Equal(DocumentNotification.Types.DeviceLocalState.Types.Stream.LocationOneofCase.IntrinsicKind, streams[1].LocationCase);
         }
@@ -137,8 +132,7 @@ namespace Pro.SerializationInterop.Tests
             };
             MessageAssert.RoundTrips(response);
             var failed = new Helper.Workspace.ResponseEnvelope { Error = new HelperCommon.RequestError { Code = HelperCommon.RequestError.Types.ErrorCode.NotFound, Description = "no such media" } };
-            MessageAssert.RoundTrips(failed);
-            Assert.Equal(Helper.Workspace.ResponseEnvelope.ResultOneofCase.Error, Helper.Workspace.ResponseEnvelope.Parser.ParseFrom(failed.ToByteArray()).ResultCase);
+            Assert.Equal(Helper.Workspace.ResponseEnvelope.ResultOneofCase.Error, MessageAssert.RoundTrips(failed).ResultCase);
         }
 
         [Fact]
@@ -170,8 +164,7 @@ namespace Pro.SerializationInterop.Tests
                     },
                 },
             };
-            MessageAssert.RoundTrips(items);
-            var decoded = ContentProvider.GetItemList.Types.Result.Parser.ParseFrom(items.ToByteArray());
+            var decoded = MessageAssert.RoundTrips(items);
             Assert.Equal(ContentProvider.GetItemList.Types.Result.ResultOneofCase.Partial, decoded.ResultCase);
             Assert.Equal(ContentProvider.Item.ItemOneofCase.Resource, decoded.Partial.Items[2].ItemCase);
             Assert.False(decoded.Partial.Items[0].HasThumbnail);
@@ -212,8 +205,7 @@ namespace Pro.SerializationInterop.Tests
                 ContentProviders = { new Pro.SerializationInterop.AlraDor.ContentProvider.CreationOption(), new Pro.SerializationInterop.AlraDor.ContentProvider.CreationOption() },
                 Automation = new AutomationCreationOption { DataFolder = "/data" },
             };
-            MessageAssert.RoundTrips(start);
-            var decoded = ApplicationStartParams.Parser.ParseFrom(start.ToByteArray());
+            var decoded = MessageAssert.RoundTrips(start);
             Assert.Equal(ApplicationStartParams.ProcoreSourceOneofCase.ClientProcore, decoded.ProcoreSourceCase);
             Assert.Equal(2, decoded.ContentProviders.Count);
 
@@ -234,8 +226,7 @@ namespace Pro.SerializationInterop.Tests
             };
             MessageAssert.RoundTrips(request);
             var response = new Media.ResponseEnvelope { Error = new HelperCommon.RequestError { Code = HelperCommon.RequestError.Types.ErrorCode.InvalidUuid, Description = "bad uuid" } };
-            MessageAssert.RoundTrips(response);
-            Assert.Equal(Media.ResponseEnvelope.ResultOneofCase.Error, Media.ResponseEnvelope.Parser.ParseFrom(response.ToByteArray()).ResultCase);
+            Assert.Equal(Media.ResponseEnvelope.ResultOneofCase.Error, MessageAssert.RoundTrips(response).ResultCase);
 
             var v2 = new MediaV2.RequestEnvelope
             {
@@ -273,8 +264,7 @@ namespace Pro.SerializationInterop.Tests
                     Deleted = { "d-1", "d-2" },
                 },
             };
-            MessageAssert.RoundTrips(response);
-            Assert.Equal(CollaborationPOC.Types.Response.ResponseTypeOneofCase.GetUpdates, CollaborationPOC.Types.Response.Parser.ParseFrom(response.ToByteArray()).ResponseTypeCase);
+            Assert.Equal(CollaborationPOC.Types.Response.ResponseTypeOneofCase.GetUpdates, MessageAssert.RoundTrips(response).ResponseTypeCase);
         }
 
         [Fact]
@@ -328,8 +318,7 @@ namespace Pro.SerializationInterop.Tests
             document.Paragraphs.Add(new TextDocument.Types.Paragraph { Runs = { new TextDocument.Types.Run { Text = "How sweet the sound" } }, DefaultRunSettings = bold });
             document.Paragraphs.Add(new TextDocument.Types.Paragraph());
 
-            MessageAssert.RoundTrips(document);
-            var decoded = TextDocument.Parser.ParseFrom(document.ToByteArray());
+            var decoded = MessageAssert.RoundTrips(document);
             Assert.Equal(3, decoded.Paragraphs.Count);
             Assert.Equal(TextDocument.Types.RunSettings.Types.TextFill.FillOneofCase.SolidFill, decoded.Paragraphs[0].Runs[0].RunSettings.TextFill.FillCase);
         }
