@@ -493,6 +493,9 @@ namespace Pro.SerializationInterop.AlraDor {
                       break;
                 #endregion
                 }
+                if (other.PropertyTypeCase != default(PropertyTypeOneofCase)) {
+                  propertyTypeCase_ = other.PropertyTypeCase;
+                }
                 // This runs for every case, including when other has no active member. The static
                 // helper returns the set to keep, which may be a new one when this side had none,
                 // so the result must be assigned back.
