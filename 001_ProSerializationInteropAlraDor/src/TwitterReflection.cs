@@ -35,11 +35,11 @@ namespace Pro.SerializationInterop.AlraDor {
             "Y2F0aW9uGAcgASgJGiAKBU1lZGlhEgoKAmlkGAEgASgJEgsKA3VybBgCIAEo",
             "CUI0+AEBqgIkUHJvLlNlcmlhbGl6YXRpb25JbnRlcm9wLlJWUHJvdG9EYXRh",
             "ugIHUlZEYXRhX2IGcHJvdG8z"));
-      // Types are resolved against ObdetecReflection.Descriptor, which is initialised before this
+      // Types are resolved against RvtimestampReflection.Descriptor, which is initialised before this
       // schema. The name lists must follow field order: Id through Media for SavedTweet, then the
       // nested User and Media fields.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Pro.SerializationInterop.AlraDor.ObdetecReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Pro.SerializationInterop.AlraDor.RvtimestampReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Pro.SerializationInterop.AlraDor.SavedTweet), global::Pro.SerializationInterop.AlraDor.SavedTweet.Parser, new[]{ "Id", "Text", "CreatedDate", "RetweetedTweet", "PostingUser", "Media" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Pro.SerializationInterop.AlraDor.SavedTweet.Types.User), global::Pro.SerializationInterop.AlraDor.SavedTweet.Types.User.Parser, new[]{ "Name", "ProfileImageUrl", "ProfileImageUrlHttps", "Id", "IsVerified", "ScreenName", "Location" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Pro.SerializationInterop.AlraDor.SavedTweet.Types.Media), global::Pro.SerializationInterop.AlraDor.SavedTweet.Types.Media.Parser, new[]{ "Id", "Url" }, null, null, null, null)})

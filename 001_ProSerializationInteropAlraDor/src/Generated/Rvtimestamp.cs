@@ -23,7 +23,7 @@ namespace Pro.SerializationInterop.AlraDor {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Pro.SerializationInterop.AlraDor.ObdetecReflection.Descriptor.MessageTypes[0]; }
+      get { return global::Pro.SerializationInterop.AlraDor.RvtimestampReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -4,11 +4,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Pro.SerializationInterop.AlraDor {
 
-  /// <summary>Holder for reflection information generated from obdetec.proto</summary>
-  public static class ObdetecReflection {
+  /// <summary>Holder for reflection information generated from rvtimestamp.proto</summary>
+  public static class RvtimestampReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for obdetec.proto</summary>
+    /// <summary>File descriptor for rvtimestamp.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }
@@ -21,7 +21,7 @@ namespace Pro.SerializationInterop.AlraDor {
     /// Runs once, on first use of this class, before Descriptor is read; if decoding or building
     /// fails, the type becomes unusable for the rest of the process.
     /// </summary>
-    static ObdetecReflection() {
+    static RvtimestampReflection() {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "ChFydnRpbWVzdGFtcC5wcm90bxIHcnYuZGF0YRoTY3VzdG9tT3B0aW9ucy5w",
