@@ -28,7 +28,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.Runtime.CompilerServices.CompilerGenerated]
                 [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
                 public static pbr::MessageDescriptor Descriptor {
-                  get { return global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Descriptor.NestedTypes[PresentationNotesFieldNumber]; }
+                  get { return global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Descriptor.NestedTypes[17]; }
                 }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

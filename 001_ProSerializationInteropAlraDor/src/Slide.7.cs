@@ -435,7 +435,7 @@ namespace Pro.SerializationInterop.AlraDor {
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)] public static pbr::MessageDescriptor Descriptor {
-                  get { return global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Descriptor.NestedTypes[SlideImageFieldNumber]; }
+                  get { return global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Descriptor.NestedTypes[13]; }
                 }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -187,7 +187,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                 public static pbr::MessageDescriptor Descriptor {
-                  get { return global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Descriptor.NestedTypes[CcliTextFieldNumber]; }
+                  get { return global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Descriptor.NestedTypes[14]; }
                 }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -355,7 +355,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                 public static pbr::MessageDescriptor Descriptor {
-                  get { return global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Descriptor.NestedTypes[GroupNameFieldNumber]; }
+                  get { return global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Descriptor.NestedTypes[15]; }
                 }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -702,7 +702,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                 public static pbr::MessageDescriptor Descriptor {
-                  get { return global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Descriptor.NestedTypes[GroupColorFieldNumber]; }
+                  get { return global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Descriptor.NestedTypes[16]; }
                 }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

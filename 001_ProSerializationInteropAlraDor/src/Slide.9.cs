@@ -68,7 +68,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.Runtime.CompilerServices.CompilerGenerated]
                 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                 public static pbr::MessageDescriptor Descriptor {
-                  get { return global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Descriptor.NestedTypes[FileFeedFieldNumber]; }
+                  get { return global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Descriptor.NestedTypes[28]; }
                 }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -275,7 +275,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.Runtime.CompilerServices.CompilerGenerated]
                 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                 public static pbr::MessageDescriptor Descriptor {
-                  get { return global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Descriptor.NestedTypes[ChordProChartFieldNumber]; }
+                  get { return global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Descriptor.NestedTypes[29]; }
                 }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -560,7 +560,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.Runtime.CompilerServices.CompilerGenerated]
                 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                 public static pbr::MessageDescriptor Descriptor {
-                  get { return global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Descriptor.NestedTypes[PlaybackMarkerTextFieldNumber]; }
+                  get { return global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Descriptor.NestedTypes[30]; }
                 }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

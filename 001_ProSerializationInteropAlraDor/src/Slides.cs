@@ -165,7 +165,7 @@ public sealed partial class Slide : pb::IMessage<Slide> {
               [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
               [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
               public static pbr::MessageDescriptor Descriptor {
-                get { return global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Descriptor.NestedTypes[global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.PresentationFieldNumber]; }
+                get { return global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Descriptor.NestedTypes[24]; }
               }
 
               [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -384,7 +384,7 @@ public sealed partial class Slide : pb::IMessage<Slide> {
               [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
               [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
               public static pbr::MessageDescriptor Descriptor {
-                get { return global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Descriptor.NestedTypes[global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.SlideLabelTextFieldNumber]; }
+                get { return global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Descriptor.NestedTypes[25]; }
               }
 
               [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -616,7 +616,7 @@ public sealed partial class Slide : pb::IMessage<Slide> {
               [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
               [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
               public static pbr::MessageDescriptor Descriptor {
-                get { return global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Descriptor.NestedTypes[global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.SlideLabelColorFieldNumber]; }
+                get { return global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Descriptor.NestedTypes[26]; }
               }
 
               [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
