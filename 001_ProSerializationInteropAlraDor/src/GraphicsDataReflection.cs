@@ -7,7 +7,7 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Pro.SerializationInterop.AlraDor {
 
-  /// <summary>Holder for reflection information generated from GraphicsData.proto</summary>
+  /// <summary>Holder for reflection information generated from graphicsData.proto</summary>
   public static partial class GraphicsDataReflection {
 
     #region Descriptor

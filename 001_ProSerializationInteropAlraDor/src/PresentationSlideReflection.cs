@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Pro.SerializationInterop.AlraDor {
 
-  /// <summary>Holder for reflection information generated from PresentationSlide.proto</summary>
+  /// <summary>Holder for reflection information generated from presentationSlide.proto</summary>
   public static partial class PresentationSlideReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for PresentationSlide.proto</summary>
+    /// <summary>File descriptor for presentationSlide.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }

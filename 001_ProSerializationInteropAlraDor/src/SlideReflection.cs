@@ -7,7 +7,7 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Pro.SerializationInterop.AlraDor {
 
-  /// <summary>Holder for reflection information generated from Slide.proto</summary>
+  /// <summary>Holder for reflection information generated from slide.proto</summary>
   public static class SlideReflection {
     #region Descriptor
     /// <summary>
