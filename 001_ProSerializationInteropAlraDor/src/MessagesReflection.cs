@@ -11,18 +11,17 @@ namespace Pro.SerializationInterop.AlraDor {
   public static partial class MessagesReflection {
     #region Static variables
     /// <summary>
-    /// Declared nullable because it is assigned only in the static constructor, not at its
-    /// declaration.
+    /// Assigned only in the static constructor, not at its declaration.
     /// </summary>
-    private static pbr::FileDescriptor? descriptor;
+    private static pbr::FileDescriptor descriptor;
 
     /// <summary>File descriptor for messages.proto</summary>
     public static pbr::FileDescriptor Descriptor
     {
-      // The null-forgiving operator holds because the static constructor always runs before this
-      // getter can be read. If that constructor throws, the type stays unusable and every later
-      // read raises TypeInitializationException.
-      get { return descriptor!; }
+      // Never null here: the static constructor always runs before this getter can be read. If
+      // that constructor throws, the type stays unusable and every later read raises
+      // TypeInitializationException.
+      get { return descriptor; }
     }
     #endregion
 
