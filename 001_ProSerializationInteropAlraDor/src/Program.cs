@@ -10,7 +10,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                 public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
-                    get { return ControlTransport.Descriptor.NestedTypes[SetPlayRateFieldNumber]; }
+                    get { return ControlTransport.Descriptor.NestedTypes[17]; }
                 }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -191,7 +191,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                 public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
-                    get { return ControlTransport.Descriptor.NestedTypes[SetRotationFieldNumber]; }
+                    get { return ControlTransport.Descriptor.NestedTypes[18]; }
                 }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -357,7 +357,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                 public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
-                    get { return ControlTransport.Descriptor.NestedTypes[TogglePlaybackFieldNumber]; }
+                    get { return ControlTransport.Descriptor.NestedTypes[19]; }
                 }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -476,7 +476,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                 public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
-                    get { return ControlTransport.Descriptor.NestedTypes[SetEffectsFieldNumber]; }
+                    get { return ControlTransport.Descriptor.NestedTypes[20]; }
                 }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -637,7 +637,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                 public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
-                    get { return ControlTransport.Descriptor.NestedTypes[UpdateEffectFieldNumber]; }
+                    get { return ControlTransport.Descriptor.NestedTypes[21]; }
                 }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
