@@ -394,7 +394,7 @@ namespace Pro.SerializationInterop.AlraDor {
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public void WriteTo(pb::CodedOutputStream output) {
               if (triggerDataCase_ == TriggerDataOneofCase.Presentation) {
-                output.WriteRawTag((byte) StatusFieldNumber);
+                output.WriteRawTag(10);
                 output.WriteMessage(Presentation);
               }
               if (triggerDataCase_ == TriggerDataOneofCase.Media) {
