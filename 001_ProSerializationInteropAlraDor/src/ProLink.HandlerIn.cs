@@ -10,47 +10,47 @@ namespace Pro.SerializationInterop.AlraDor {
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
 				[global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
 				public int CalculateSize() {
-					int num = 0;
+					int size = 0;
 					if (requestCase_ == RequestOneofCase.GroupName) {
-						num += 1 + CodedOutputStream.ComputeMessageSize(GroupName);
+						size += 1 + CodedOutputStream.ComputeMessageSize(GroupName);
 					}
 					if (requestCase_ == RequestOneofCase.GroupDefinitionRequest) {
-						num += 1 + CodedOutputStream.ComputeMessageSize(GroupDefinitionRequest);
+						size += 1 + CodedOutputStream.ComputeMessageSize(GroupDefinitionRequest);
 					}
 					if (requestCase_ == RequestOneofCase.GroupJoinConfirmation) {
-						num += 1 + CodedOutputStream.ComputeMessageSize(GroupJoinConfirmation);
+						size += 1 + CodedOutputStream.ComputeMessageSize(GroupJoinConfirmation);
 					}
 					if (requestCase_ == RequestOneofCase.GroupJoinPassword) {
-						num += 1 + CodedOutputStream.ComputeMessageSize(GroupJoinPassword);
+						size += 1 + CodedOutputStream.ComputeMessageSize(GroupJoinPassword);
 					}
 					if (requestCase_ == RequestOneofCase.AddConnectionResult) {
-						num += 1 + CodedOutputStream.ComputeMessageSize(AddConnectionResult);
+						size += 1 + CodedOutputStream.ComputeMessageSize(AddConnectionResult);
 					}
 					if (requestCase_ == RequestOneofCase.GroupUpdate) {
-						num += 1 + CodedOutputStream.ComputeMessageSize(GroupUpdate);
+						size += 1 + CodedOutputStream.ComputeMessageSize(GroupUpdate);
 					}
 					if (requestCase_ == RequestOneofCase.MemberStatusChange) {
-						num += 1 + CodedOutputStream.ComputeMessageSize(MemberStatusChange);
+						size += 1 + CodedOutputStream.ComputeMessageSize(MemberStatusChange);
 					}
 					if (requestCase_ == RequestOneofCase.PropresenterInfo) {
-						num += 1 + CodedOutputStream.ComputeMessageSize(PropresenterInfo);
+						size += 1 + CodedOutputStream.ComputeMessageSize(PropresenterInfo);
 					}
 					if (requestCase_ == RequestOneofCase.ServerState) {
-						num += 1 + CodedOutputStream.ComputeMessageSize(ServerState);
+						size += 1 + CodedOutputStream.ComputeMessageSize(ServerState);
 					}
 					if (requestCase_ == RequestOneofCase.ConfigurationRequest) {
-						num += 1 + CodedOutputStream.ComputeMessageSize(ConfigurationRequest);
+						size += 1 + CodedOutputStream.ComputeMessageSize(ConfigurationRequest);
 					}
 					if (requestCase_ == RequestOneofCase.ZeroconfigNetworkEnvironmentChange) {
-						num += 1 + CodedOutputStream.ComputeMessageSize(ZeroconfigNetworkEnvironmentChange);
+						size += 1 + CodedOutputStream.ComputeMessageSize(ZeroconfigNetworkEnvironmentChange);
 					}
 					if (requestCase_ == RequestOneofCase.LogRequest) {
-						num += 1 + CodedOutputStream.ComputeMessageSize(LogRequest);
+						size += 1 + CodedOutputStream.ComputeMessageSize(LogRequest);
 					}
 					if (_unknownFields != null) {
-						num += _unknownFields.CalculateSize();
+						size += _unknownFields.CalculateSize();
 					}
-					return num;
+					return size;
 				}
 
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -139,12 +139,12 @@ namespace Pro.SerializationInterop.AlraDor {
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
 				[global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
 				public void MergeFrom(CodedInputStream input) {
-					uint num;
-					while ((num = input.ReadTag()) != 0) {
-						if ((num & 7) == 4) {
+					uint tag;
+					while ((tag = input.ReadTag()) != 0) {
+						if ((tag & 7) == 4) {
 							return;
 						}
-						switch (num) {
+						switch (tag) {
 							case 10: {
 								Types.GroupName groupName = new Types.GroupName();
 								if (requestCase_ == RequestOneofCase.GroupName) {
@@ -322,11 +322,11 @@ namespace Pro.SerializationInterop.AlraDor {
 						[DebuggerNonUserCode]
 						[GeneratedCode("protoc", null)]
 						public override int GetHashCode() {
-							int num = 1;
+							int hash = 1;
 							if (_unknownFields != null) {
-								num ^= _unknownFields.GetHashCode();
+								hash ^= _unknownFields.GetHashCode();
 							}
-							return num;
+							return hash;
 						}
 
 						[DebuggerNonUserCode]
@@ -346,11 +346,11 @@ namespace Pro.SerializationInterop.AlraDor {
 						[DebuggerNonUserCode]
 						[GeneratedCode("protoc", null)]
 						public int CalculateSize() {
-							int num = 0;
+							int size = 0;
 							if (_unknownFields != null) {
-								num += _unknownFields.CalculateSize();
+								size += _unknownFields.CalculateSize();
 							}
-							return num;
+							return size;
 						}
 
 						[DebuggerNonUserCode]
@@ -364,9 +364,9 @@ namespace Pro.SerializationInterop.AlraDor {
 						[DebuggerNonUserCode]
 						[GeneratedCode("protoc", null)]
 						public void MergeFrom(CodedInputStream input) {
-							uint num;
-							while ((num = input.ReadTag()) != 0) {
-								if ((num & 7) == 4) {
+							uint tag;
+							while ((tag = input.ReadTag()) != 0) {
+								if ((tag & 7) == 4) {
 									return;
 								}
 								_unknownFields = UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
@@ -431,11 +431,11 @@ namespace Pro.SerializationInterop.AlraDor {
 						[DebuggerNonUserCode]
 						[GeneratedCode("protoc", null)]
 						public override int GetHashCode() {
-							int num = 1;
+							int hash = 1;
 							if (_unknownFields != null) {
-								num ^= _unknownFields.GetHashCode();
+								hash ^= _unknownFields.GetHashCode();
 							}
-							return num;
+							return hash;
 						}
 
 						[DebuggerNonUserCode]
@@ -455,11 +455,11 @@ namespace Pro.SerializationInterop.AlraDor {
 						[DebuggerNonUserCode]
 						[GeneratedCode("protoc", null)]
 						public int CalculateSize() {
-							int num = 0;
+							int size = 0;
 							if (_unknownFields != null) {
-								num += _unknownFields.CalculateSize();
+								size += _unknownFields.CalculateSize();
 							}
-							return num;
+							return size;
 						}
 
 						[DebuggerNonUserCode]
@@ -473,9 +473,9 @@ namespace Pro.SerializationInterop.AlraDor {
 						[DebuggerNonUserCode]
 						[GeneratedCode("protoc", null)]
 						public void MergeFrom(CodedInputStream input) {
-							uint num;
-							while ((num = input.ReadTag()) != 0) {
-								if ((num & 7) == 4) {
+							uint tag;
+							while ((tag = input.ReadTag()) != 0) {
+								if ((tag & 7) == 4) {
 									return;
 								}
 								_unknownFields = UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
