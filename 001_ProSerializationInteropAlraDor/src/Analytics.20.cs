@@ -469,7 +469,7 @@ public sealed partial class Analytics : pb::IMessage<Analytics> {
 
           [global::System.Diagnostics.DebuggerNonUserCode]
           public static pbr::MessageDescriptor Descriptor {
-            get { return global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Descriptor.NestedTypes[global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.ClearGroupsFieldNumber]; }
+            get { return global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Descriptor.NestedTypes[12]; }
           }
 
           [global::System.Diagnostics.DebuggerNonUserCode]

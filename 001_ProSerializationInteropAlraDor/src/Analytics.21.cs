@@ -299,7 +299,7 @@ namespace Pro.SerializationInterop.AlraDor {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             public static pbr::MessageDescriptor Descriptor {
-              get { return global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Descriptor.NestedTypes[PlaceholderFieldNumber]; }
+              get { return global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Descriptor.NestedTypes[14]; }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -682,7 +682,7 @@ namespace Pro.SerializationInterop.AlraDor {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             public static pbr::MessageDescriptor Descriptor {
-              get { return global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Descriptor.NestedTypes[PlanningCenterLiveFieldNumber]; }
+              get { return global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Descriptor.NestedTypes[15]; }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

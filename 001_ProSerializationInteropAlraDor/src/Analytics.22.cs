@@ -288,10 +288,9 @@ namespace Pro.SerializationInterop.AlraDor {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static pbr::MessageDescriptor Descriptor {
-              // The descriptor is looked up by position among the nested types of UI, with the
-              // NetworkGroupFieldNumber constant as the index, so that constant must match CCLI's
-              // place in that list.
-              get { return global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Descriptor.NestedTypes[NetworkGroupFieldNumber]; }
+              // Index 16 is CCLI's position among the messages nested in UI, so it must follow their
+              // declaration order.
+              get { return global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Descriptor.NestedTypes[16]; }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
