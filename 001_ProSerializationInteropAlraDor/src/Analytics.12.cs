@@ -239,7 +239,7 @@ namespace Pro.SerializationInterop.AlraDor
 							{
 								return false;
 							}
-							if ((object)other == this)
+							if (other == this)
 							{
 								return true;
 							}
@@ -469,7 +469,7 @@ namespace Pro.SerializationInterop.AlraDor
 									{
 										return false;
 									}
-									if ((object)other == this)
+									if (other == this)
 									{
 										return true;
 									}
@@ -830,7 +830,7 @@ namespace Pro.SerializationInterop.AlraDor
 							{
 								return false;
 							}
-							if ((object)other == this)
+							if (other == this)
 							{
 								return true;
 							}

@@ -21,60 +21,60 @@ public sealed partial class Analytics : pb::IMessage<Analytics>
         // count must stay in step with what is written.
         int x = 0;
         if (componentCase_ == ComponentOneofCase.QuickSearch) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize((pb::IMessage)QuickSearch);
+          x += 1 + pb::CodedOutputStream.ComputeMessageSize(QuickSearch);
         }
         if (componentCase_ == ComponentOneofCase.Toolbar) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize((pb::IMessage)Toolbar);
+          x += 1 + pb::CodedOutputStream.ComputeMessageSize(Toolbar);
         }
         if (componentCase_ == ComponentOneofCase.MainView) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize((pb::IMessage)MainView);
+          x += 1 + pb::CodedOutputStream.ComputeMessageSize(MainView);
         }
         if (componentCase_ == ComponentOneofCase.Looks) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize((pb::IMessage)Looks);
+          x += 1 + pb::CodedOutputStream.ComputeMessageSize(Looks);
         }
         if (componentCase_ == ComponentOneofCase.ScreenConfiguration) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize((pb::IMessage)ScreenConfiguration);
+          x += 1 + pb::CodedOutputStream.ComputeMessageSize(ScreenConfiguration);
         }
         if (componentCase_ == ComponentOneofCase.LowerRight) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize((pb::IMessage)LowerRight);
+          x += 1 + pb::CodedOutputStream.ComputeMessageSize(LowerRight);
         }
         if (componentCase_ == ComponentOneofCase.TextInspector) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize((pb::IMessage)TextInspector);
+          x += 1 + pb::CodedOutputStream.ComputeMessageSize(TextInspector);
         }
         if (componentCase_ == ComponentOneofCase.Show) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize((pb::IMessage)Show);
+          x += 1 + pb::CodedOutputStream.ComputeMessageSize(Show);
         }
         if (componentCase_ == ComponentOneofCase.InAppStore) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize((pb::IMessage)InAppStore);
+          x += 1 + pb::CodedOutputStream.ComputeMessageSize(InAppStore);
         }
         if (componentCase_ == ComponentOneofCase.Editor) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize((pb::IMessage)Editor);
+          x += 1 + pb::CodedOutputStream.ComputeMessageSize(Editor);
         }
         if (componentCase_ == ComponentOneofCase.WhatsNew) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize((pb::IMessage)WhatsNew);
+          x += 1 + pb::CodedOutputStream.ComputeMessageSize(WhatsNew);
         }
         if (componentCase_ == ComponentOneofCase.ClearGroups) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize((pb::IMessage)ClearGroups);
+          x += 1 + pb::CodedOutputStream.ComputeMessageSize(ClearGroups);
         }
         if (componentCase_ == ComponentOneofCase.PreviewArea) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize((pb::IMessage)PreviewArea);
+          x += 1 + pb::CodedOutputStream.ComputeMessageSize(PreviewArea);
         }
         if (componentCase_ == ComponentOneofCase.Placeholder) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize((pb::IMessage)Placeholder);
+          x += 1 + pb::CodedOutputStream.ComputeMessageSize(Placeholder);
         }
         if (componentCase_ == ComponentOneofCase.PlanningCenterLive) {
           // Field 15 is the last one with a single tag byte: (15 << 3) | 2 = 122, which is below
           // 128.
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize((pb::IMessage)PlanningCenterLive);
+          x += 1 + pb::CodedOutputStream.ComputeMessageSize(PlanningCenterLive);
         }
         if (componentCase_ == ComponentOneofCase.NetworkGroup) {
           // Field 16 is the first field number whose tag needs two bytes. (16 << 3) | 2 = 130, and
           // as a varint 130 takes two bytes, so the tag counts 2 here rather than 1.
-          x += 2 + pb::CodedOutputStream.ComputeMessageSize((pb::IMessage)NetworkGroup);
+          x += 2 + pb::CodedOutputStream.ComputeMessageSize(NetworkGroup);
         }
         if (componentCase_ == ComponentOneofCase.Ccli) {
           // Field 17 also has a two-byte tag: (17 << 3) | 2 = 138, which is over 127.
-          x += 2 + pb::CodedOutputStream.ComputeMessageSize((pb::IMessage)Ccli);
+          x += 2 + pb::CodedOutputStream.ComputeMessageSize(Ccli);
         }
 
         // Fields that were read but not recognised are counted as well, so they survive being read
