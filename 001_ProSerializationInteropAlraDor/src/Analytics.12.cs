@@ -23,19 +23,19 @@ namespace Pro.SerializationInterop.AlraDor
 								[global::System.Diagnostics.DebuggerNonUserCode]
 								public int CalculateSize()
 								{
-									int num = 0;
+									int size = 0;
 									// Must match the condition used when writing. Unknown (0)
 									// costs nothing. Any other small value costs 2 bytes: the tag
 									// plus a one-byte varint.
 									if (Source != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.Looks.Types.Shown.Types.Source.Unknown)
 									{
-										num += 1 + global::Google.Protobuf.CodedOutputStream.ComputeEnumSize((int)Source);
+										size += 1 + global::Google.Protobuf.CodedOutputStream.ComputeEnumSize((int)Source);
 									}
 									if (_unknownFields != null)
 									{
-										num += _unknownFields.CalculateSize();
+										size += _unknownFields.CalculateSize();
 									}
-									return num;
+									return size;
 								}
 
 								[global::System.Diagnostics.DebuggerNonUserCode]
@@ -59,13 +59,13 @@ namespace Pro.SerializationInterop.AlraDor
 				[global::System.Diagnostics.DebuggerNonUserCode]
 				public void MergeFrom(global::Google.Protobuf.CodedInputStream input)
 				{
-					uint num;
-					while ((num = input.ReadTag()) != 0)
+					uint tag;
+					while ((tag = input.ReadTag()) != 0)
 					{
 						// Tag 8 is field 1 with wire type 0, varint: (1 << 3) | 0. A tag of 0 ends
 						// the loop at end of input. If the field repeats, the last value read
 						// wins.
-						if (num != 8)
+						if (tag != 8)
 						{
 							_unknownFields = global::Google.Protobuf.UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
 							continue;
@@ -260,20 +260,20 @@ namespace Pro.SerializationInterop.AlraDor
 						[global::System.Diagnostics.DebuggerNonUserCode]
 						public override int GetHashCode()
 						{
-							int num = 1;
+							int hash = 1;
 							if (componentCase_ == ComponentOneofCase.Shown)
 							{
-								num ^= Shown.GetHashCode();
+								hash ^= Shown.GetHashCode();
 							}
 							// The case number is mixed in so that different active members with
 							// equal hashes still tend to hash differently. It must stay in line
 							// with the ComponentCase check in Equals.
-							num ^= (int)componentCase_;
+							hash ^= (int)componentCase_;
 							if (_unknownFields != null)
 							{
-								num ^= _unknownFields.GetHashCode();
+								hash ^= _unknownFields.GetHashCode();
 							}
-							return num;
+							return hash;
 						}
 
 						[global::System.Diagnostics.DebuggerNonUserCode]
@@ -301,7 +301,7 @@ namespace Pro.SerializationInterop.AlraDor
 						[global::System.Diagnostics.DebuggerNonUserCode]
 						public int CalculateSize()
 						{
-							int num = 0;
+							int size = 0;
 							// The case, not the contents, decides whether anything is written. An
 							// empty Shown still costs 2 bytes (0A 00), so the receiver can tell it
 							// was set. Example: Shown with Source Stage gives 1 tag byte, 1 length
@@ -311,13 +311,13 @@ namespace Pro.SerializationInterop.AlraDor
 								// The 1 is the tag byte, which stays one byte for field numbers up
 								// to 15. ComputeMessageSize adds the length prefix to the nested
 								// size.
-								num += 1 + global::Google.Protobuf.CodedOutputStream.ComputeMessageSize(Shown);
+								size += 1 + global::Google.Protobuf.CodedOutputStream.ComputeMessageSize(Shown);
 							}
 							if (_unknownFields != null)
 							{
-								num += _unknownFields.CalculateSize();
+								size += _unknownFields.CalculateSize();
 							}
-							return num;
+							return size;
 						}
 
 						[global::System.Diagnostics.DebuggerNonUserCode]
@@ -347,13 +347,13 @@ namespace Pro.SerializationInterop.AlraDor
 				[global::System.Diagnostics.DebuggerNonUserCode]
 				public void MergeFrom(global::Google.Protobuf.CodedInputStream input)
 				{
-					uint num;
-					while ((num = input.ReadTag()) != 0)
+					uint tag;
+					while ((tag = input.ReadTag()) != 0)
 					{
 						// Tag 10 is field 1 with wire type 2, length-delimited: (1 << 3) | 2. Any
 						// other tag, including field 1 with a different wire type, is kept in the
 						// unknown field set, so a later WriteTo emits it again unchanged.
-						if (num != 10)
+						if (tag != 10)
 						{
 							_unknownFields = global::Google.Protobuf.UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
 							continue;
@@ -483,18 +483,18 @@ namespace Pro.SerializationInterop.AlraDor
 								[global::System.Diagnostics.DebuggerNonUserCode]
 								public override int GetHashCode()
 								{
-									int num = 1;
+									int hash = 1;
 									// Unknown (0) adds nothing, so a default Source and an unset
 									// message hash the same, which agrees with Equals.
 									if (Source != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.ScreenConfiguration.Types.Shown.Types.Source.Unknown)
 									{
-										num ^= Source.GetHashCode();
+										hash ^= Source.GetHashCode();
 									}
 									if (_unknownFields != null)
 									{
-										num ^= _unknownFields.GetHashCode();
+										hash ^= _unknownFields.GetHashCode();
 									}
-									return num;
+									return hash;
 								}
 
 								[global::System.Diagnostics.DebuggerNonUserCode]
@@ -524,7 +524,7 @@ namespace Pro.SerializationInterop.AlraDor
 								[global::System.Diagnostics.DebuggerNonUserCode]
 								public int CalculateSize()
 								{
-									int num = 0;
+									int size = 0;
 									// Unknown (0) is the default and is left out of the output.
 									// Example: ApplicationMenu takes 1 tag byte plus a 1-byte
 									// varint, 2 bytes in total (08 01). This check must match the
@@ -532,13 +532,13 @@ namespace Pro.SerializationInterop.AlraDor
 									// bytes written.
 									if (Source != global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.ScreenConfiguration.Types.Shown.Types.Source.Unknown)
 									{
-										num += 1 + global::Google.Protobuf.CodedOutputStream.ComputeEnumSize((int)Source);
+										size += 1 + global::Google.Protobuf.CodedOutputStream.ComputeEnumSize((int)Source);
 									}
 									if (_unknownFields != null)
 									{
-										num += _unknownFields.CalculateSize();
+										size += _unknownFields.CalculateSize();
 									}
-									return num;
+									return size;
 								}
 
 								[global::System.Diagnostics.DebuggerNonUserCode]
@@ -561,12 +561,12 @@ namespace Pro.SerializationInterop.AlraDor
 				[global::System.Diagnostics.DebuggerNonUserCode]
 				public void MergeFrom(global::Google.Protobuf.CodedInputStream input)
 				{
-					uint num;
-					while ((num = input.ReadTag()) != 0)
+					uint tag;
+					while ((tag = input.ReadTag()) != 0)
 					{
 						// Tag 8 is field 1 as a varint. Other tags go to the unknown field set. If
 						// the field repeats, the last value read wins.
-						if (num != 8)
+						if (tag != 8)
 						{
 							_unknownFields = global::Google.Protobuf.UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
 							continue;
@@ -873,37 +873,37 @@ namespace Pro.SerializationInterop.AlraDor
 						[global::System.Diagnostics.DebuggerNonUserCode]
 						public override int GetHashCode()
 						{
-							int num = 1;
+							int hash = 1;
 							if (componentCase_ == ComponentOneofCase.Timers)
 							{
-								num ^= Timers.GetHashCode();
+								hash ^= Timers.GetHashCode();
 							}
 							if (componentCase_ == ComponentOneofCase.Messages)
 							{
-								num ^= Messages.GetHashCode();
+								hash ^= Messages.GetHashCode();
 							}
 							if (componentCase_ == ComponentOneofCase.Props)
 							{
-								num ^= Props.GetHashCode();
+								hash ^= Props.GetHashCode();
 							}
 							if (componentCase_ == ComponentOneofCase.Stage)
 							{
-								num ^= Stage.GetHashCode();
+								hash ^= Stage.GetHashCode();
 							}
 							if (componentCase_ == ComponentOneofCase.AudioBin)
 							{
-								num ^= AudioBin.GetHashCode();
+								hash ^= AudioBin.GetHashCode();
 							}
 							if (componentCase_ == ComponentOneofCase.Macros)
 							{
-								num ^= Macros.GetHashCode();
+								hash ^= Macros.GetHashCode();
 							}
-							num ^= (int)componentCase_;
+							hash ^= (int)componentCase_;
 							if (_unknownFields != null)
 							{
-								num ^= _unknownFields.GetHashCode();
+								hash ^= _unknownFields.GetHashCode();
 							}
-							return num;
+							return hash;
 						}
 
 						[global::System.Diagnostics.DebuggerNonUserCode]
@@ -957,38 +957,38 @@ namespace Pro.SerializationInterop.AlraDor
 						[global::System.Diagnostics.DebuggerNonUserCode]
 						public int CalculateSize()
 						{
-							int num = 0;
+							int size = 0;
 							if (componentCase_ == ComponentOneofCase.Timers)
 							{
 								// Each member costs 1 tag byte, since all field numbers are below
 								// 16, plus its length-prefixed nested size.
-								num += 1 + global::Google.Protobuf.CodedOutputStream.ComputeMessageSize(Timers);
+								size += 1 + global::Google.Protobuf.CodedOutputStream.ComputeMessageSize(Timers);
 							}
 							if (componentCase_ == ComponentOneofCase.Messages)
 							{
-								num += 1 + global::Google.Protobuf.CodedOutputStream.ComputeMessageSize(Messages);
+								size += 1 + global::Google.Protobuf.CodedOutputStream.ComputeMessageSize(Messages);
 							}
 							if (componentCase_ == ComponentOneofCase.Props)
 							{
-								num += 1 + global::Google.Protobuf.CodedOutputStream.ComputeMessageSize(Props);
+								size += 1 + global::Google.Protobuf.CodedOutputStream.ComputeMessageSize(Props);
 							}
 							if (componentCase_ == ComponentOneofCase.Stage)
 							{
-								num += 1 + global::Google.Protobuf.CodedOutputStream.ComputeMessageSize(Stage);
+								size += 1 + global::Google.Protobuf.CodedOutputStream.ComputeMessageSize(Stage);
 							}
 							if (componentCase_ == ComponentOneofCase.AudioBin)
 							{
-								num += 1 + global::Google.Protobuf.CodedOutputStream.ComputeMessageSize(AudioBin);
+								size += 1 + global::Google.Protobuf.CodedOutputStream.ComputeMessageSize(AudioBin);
 							}
 							if (componentCase_ == ComponentOneofCase.Macros)
 							{
-								num += 1 + global::Google.Protobuf.CodedOutputStream.ComputeMessageSize(Macros);
+								size += 1 + global::Google.Protobuf.CodedOutputStream.ComputeMessageSize(Macros);
 							}
 							if (_unknownFields != null)
 							{
-								num += _unknownFields.CalculateSize();
+								size += _unknownFields.CalculateSize();
 							}
-							return num;
+							return size;
 						}
 					}
 

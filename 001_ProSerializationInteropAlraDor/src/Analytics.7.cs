@@ -19,70 +19,70 @@ public sealed partial class Analytics : pb::IMessage<Analytics>
         // message in field 1, for example, costs 1 tag byte and 1 length byte, so 2 in all. When
         // UI is written inside another message, its length prefix comes from this value, so the
         // count must stay in step with what is written.
-        int x = 0;
+        int size = 0;
         if (componentCase_ == ComponentOneofCase.QuickSearch) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize(QuickSearch);
+          size += 1 + pb::CodedOutputStream.ComputeMessageSize(QuickSearch);
         }
         if (componentCase_ == ComponentOneofCase.Toolbar) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize(Toolbar);
+          size += 1 + pb::CodedOutputStream.ComputeMessageSize(Toolbar);
         }
         if (componentCase_ == ComponentOneofCase.MainView) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize(MainView);
+          size += 1 + pb::CodedOutputStream.ComputeMessageSize(MainView);
         }
         if (componentCase_ == ComponentOneofCase.Looks) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize(Looks);
+          size += 1 + pb::CodedOutputStream.ComputeMessageSize(Looks);
         }
         if (componentCase_ == ComponentOneofCase.ScreenConfiguration) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize(ScreenConfiguration);
+          size += 1 + pb::CodedOutputStream.ComputeMessageSize(ScreenConfiguration);
         }
         if (componentCase_ == ComponentOneofCase.LowerRight) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize(LowerRight);
+          size += 1 + pb::CodedOutputStream.ComputeMessageSize(LowerRight);
         }
         if (componentCase_ == ComponentOneofCase.TextInspector) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize(TextInspector);
+          size += 1 + pb::CodedOutputStream.ComputeMessageSize(TextInspector);
         }
         if (componentCase_ == ComponentOneofCase.Show) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize(Show);
+          size += 1 + pb::CodedOutputStream.ComputeMessageSize(Show);
         }
         if (componentCase_ == ComponentOneofCase.InAppStore) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize(InAppStore);
+          size += 1 + pb::CodedOutputStream.ComputeMessageSize(InAppStore);
         }
         if (componentCase_ == ComponentOneofCase.Editor) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize(Editor);
+          size += 1 + pb::CodedOutputStream.ComputeMessageSize(Editor);
         }
         if (componentCase_ == ComponentOneofCase.WhatsNew) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize(WhatsNew);
+          size += 1 + pb::CodedOutputStream.ComputeMessageSize(WhatsNew);
         }
         if (componentCase_ == ComponentOneofCase.ClearGroups) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize(ClearGroups);
+          size += 1 + pb::CodedOutputStream.ComputeMessageSize(ClearGroups);
         }
         if (componentCase_ == ComponentOneofCase.PreviewArea) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize(PreviewArea);
+          size += 1 + pb::CodedOutputStream.ComputeMessageSize(PreviewArea);
         }
         if (componentCase_ == ComponentOneofCase.Placeholder) {
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize(Placeholder);
+          size += 1 + pb::CodedOutputStream.ComputeMessageSize(Placeholder);
         }
         if (componentCase_ == ComponentOneofCase.PlanningCenterLive) {
           // Field 15 is the last one with a single tag byte: (15 << 3) | 2 = 122, which is below
           // 128.
-          x += 1 + pb::CodedOutputStream.ComputeMessageSize(PlanningCenterLive);
+          size += 1 + pb::CodedOutputStream.ComputeMessageSize(PlanningCenterLive);
         }
         if (componentCase_ == ComponentOneofCase.NetworkGroup) {
           // Field 16 is the first field number whose tag needs two bytes. (16 << 3) | 2 = 130, and
           // as a varint 130 takes two bytes, so the tag counts 2 here rather than 1.
-          x += 2 + pb::CodedOutputStream.ComputeMessageSize(NetworkGroup);
+          size += 2 + pb::CodedOutputStream.ComputeMessageSize(NetworkGroup);
         }
         if (componentCase_ == ComponentOneofCase.Ccli) {
           // Field 17 also has a two-byte tag: (17 << 3) | 2 = 138, which is over 127.
-          x += 2 + pb::CodedOutputStream.ComputeMessageSize(Ccli);
+          size += 2 + pb::CodedOutputStream.ComputeMessageSize(Ccli);
         }
 
         // Fields that were read but not recognised are counted as well, so they survive being read
         // and written again.
         if (_unknownFields != null) {
-          x += _unknownFields.CalculateSize();
+          size += _unknownFields.CalculateSize();
         }
-        return x;
+        return size;
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -571,21 +571,21 @@ public sealed partial class Analytics : pb::IMessage<Analytics>
           public int CalculateSize() {
             // This has to match WriteTo. Each 1 stands for the single tag byte written there, and
             // ComputeMessageSize includes the length prefix of the nested message.
-            int x = 0;
+            int size = 0;
             if (componentCase_ == ComponentOneofCase.Shown) {
-              x += 1 + pb::CodedOutputStream.ComputeMessageSize(Shown);
+              size += 1 + pb::CodedOutputStream.ComputeMessageSize(Shown);
             }
             if (componentCase_ == ComponentOneofCase.Search) {
-              x += 1 + pb::CodedOutputStream.ComputeMessageSize(Search);
+              size += 1 + pb::CodedOutputStream.ComputeMessageSize(Search);
             }
             if (componentCase_ == ComponentOneofCase.OpenItems) {
-              x += 1 + pb::CodedOutputStream.ComputeMessageSize(OpenItems);
+              size += 1 + pb::CodedOutputStream.ComputeMessageSize(OpenItems);
             }
 
             if (_unknownFields != null) {
-              x += _unknownFields.CalculateSize();
+              size += _unknownFields.CalculateSize();
             }
-            return x;
+            return size;
           }
 
           [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
