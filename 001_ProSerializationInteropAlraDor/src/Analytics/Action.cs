@@ -413,7 +413,7 @@ namespace Pro.SerializationInterop.AlraDor.Analytics {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static pb::Reflection.MessageDescriptor Descriptor {
-              get { return global::Pro.SerializationInterop.AlraDor.Analytics.Trigger.Types.Action.Descriptor.NestedTypes[CommunicationsFieldNumber]; }
+              get { return global::Pro.SerializationInterop.AlraDor.Analytics.Trigger.Types.Action.Descriptor.NestedTypes[10]; }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -639,7 +639,7 @@ namespace Pro.SerializationInterop.AlraDor.Analytics {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static pb::Reflection.MessageDescriptor Descriptor {
-              get { return global::Pro.SerializationInterop.AlraDor.Analytics.Trigger.Types.Action.Descriptor.NestedTypes[SlideDestinationFieldNumber]; }
+              get { return global::Pro.SerializationInterop.AlraDor.Analytics.Trigger.Types.Action.Descriptor.NestedTypes[11]; }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -172,7 +172,7 @@ namespace Pro.SerializationInterop.AlraDor.Analytics {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public static pbr::MessageDescriptor Descriptor {
-              get { return global::Pro.SerializationInterop.AlraDor.Analytics.Startup.Descriptor.NestedTypes[ClearGroupFieldNumber]; }
+              get { return global::Pro.SerializationInterop.AlraDor.Analytics.Startup.Descriptor.NestedTypes[14]; }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -491,7 +491,7 @@ namespace Pro.SerializationInterop.AlraDor.Analytics {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public static pbr::MessageDescriptor Descriptor {
-              get { return global::Pro.SerializationInterop.AlraDor.Analytics.Startup.Descriptor.NestedTypes[KeyMappingFieldNumber]; }
+              get { return global::Pro.SerializationInterop.AlraDor.Analytics.Startup.Descriptor.NestedTypes[15]; }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
