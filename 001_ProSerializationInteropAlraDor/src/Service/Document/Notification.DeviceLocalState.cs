@@ -38,21 +38,21 @@ namespace Pro.SerializationInterop.AlraDor.Service.Document
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                 public int CalculateSize()
                 {
-                    var num = 0;
+                    var size = 0;
                     if (Generation != 0L)
                     {
-                        num += 1 + Google.Protobuf.CodedOutputStream.ComputeUInt64Size(Generation);
+                        size += 1 + Google.Protobuf.CodedOutputStream.ComputeUInt64Size(Generation);
                     }
                     if (Revision != 0L)
                     {
-                        num += 1 + Google.Protobuf.CodedOutputStream.ComputeUInt64Size(Revision);
+                        size += 1 + Google.Protobuf.CodedOutputStream.ComputeUInt64Size(Revision);
                     }
-                    num += streams_.CalculateSize(_repeated_streams_codec);
+                    size += streams_.CalculateSize(_repeated_streams_codec);
                     if (_unknownFields != null)
                     {
-                        num += _unknownFields.CalculateSize();
+                        size += _unknownFields.CalculateSize();
                     }
-                    return num;
+                    return size;
                 }
 
                 [System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -79,14 +79,14 @@ namespace Pro.SerializationInterop.AlraDor.Service.Document
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                 public void MergeFrom(Google.Protobuf.CodedInputStream input)
                 {
-                    uint num;
-                    while ((num = input.ReadTag()) != 0)
+                    uint tag;
+                    while ((tag = input.ReadTag()) != 0)
                     {
-                        if ((num & 7) == 4)
+                        if ((tag & 7) == 4)
                         {
                             break;
                         }
-                        switch (num)
+                        switch (tag)
                         {
                             default:
                                 _unknownFields = Google.Protobuf.UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
@@ -240,20 +240,20 @@ namespace Pro.SerializationInterop.AlraDor.Service.Document
                         [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                         public override int GetHashCode()
                         {
-                            var num = 1;
+                            var hash = 1;
                             if (Kind != Pro.SerializationInterop.AlraDor.Service.Document.Document.Types.Kind.Folder)
                             {
-                                num ^= Kind.GetHashCode();
+                                hash ^= Kind.GetHashCode();
                             }
                             if (Path.Length != 0)
                             {
-                                num ^= Path.GetHashCode();
+                                hash ^= Path.GetHashCode();
                             }
                             if (_unknownFields != null)
                             {
-                                num ^= _unknownFields.GetHashCode();
+                                hash ^= _unknownFields.GetHashCode();
                             }
-                            return num;
+                            return hash;
                         }
 
                         [System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -287,20 +287,20 @@ namespace Pro.SerializationInterop.AlraDor.Service.Document
                         [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                         public int CalculateSize()
                         {
-                            var num = 0;
+                            var size = 0;
                             if (Kind != Pro.SerializationInterop.AlraDor.Service.Document.Document.Types.Kind.Folder)
                             {
-                                num += 1 + Google.Protobuf.CodedOutputStream.ComputeEnumSize((int)Kind);
+                                size += 1 + Google.Protobuf.CodedOutputStream.ComputeEnumSize((int)Kind);
                             }
                             if (Path.Length != 0)
                             {
-                                num += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Path);
+                                size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Path);
                             }
                             if (_unknownFields != null)
                             {
-                                num += _unknownFields.CalculateSize();
+                                size += _unknownFields.CalculateSize();
                             }
-                            return num;
+                            return size;
                         }
 
                         [System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -326,14 +326,14 @@ namespace Pro.SerializationInterop.AlraDor.Service.Document
                         [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                         public void MergeFrom(Google.Protobuf.CodedInputStream input)
                         {
-                            uint num;
-                            while ((num = input.ReadTag()) != 0)
+                            uint tag;
+                            while ((tag = input.ReadTag()) != 0)
                             {
-                                if ((num & 7) == 4)
+                                if ((tag & 7) == 4)
                                 {
                                     break;
                                 }
-                                switch (num)
+                                switch (tag)
                                 {
                                     default:
                                         _unknownFields = Google.Protobuf.UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
@@ -621,37 +621,37 @@ namespace Pro.SerializationInterop.AlraDor.Service.Document
                         [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                         public override int GetHashCode()
                         {
-                            var num = 1;
+                            var hash = 1;
                             if (Uuid.Length != 0)
                             {
-                                num ^= Uuid.GetHashCode();
+                                hash ^= Uuid.GetHashCode();
                             }
                             if (Scope != Scope.Shared)
                             {
-                                num ^= Scope.GetHashCode();
+                                hash ^= Scope.GetHashCode();
                             }
                             if (HasIntrinsicKind)
                             {
-                                num ^= IntrinsicKind.GetHashCode();
+                                hash ^= IntrinsicKind.GetHashCode();
                             }
                             if (locationCase_ == LocationOneofCase.Collection)
                             {
-                                num ^= Collection.GetHashCode();
+                                hash ^= Collection.GetHashCode();
                             }
                             if (Snapshot.Length != 0)
                             {
-                                num ^= Snapshot.GetHashCode();
+                                hash ^= Snapshot.GetHashCode();
                             }
                             if (VersionVector.Length != 0)
                             {
-                                num ^= VersionVector.GetHashCode();
+                                hash ^= VersionVector.GetHashCode();
                             }
-                            num ^= (int)locationCase_;
+                            hash ^= (int)locationCase_;
                             if (_unknownFields != null)
                             {
-                                num ^= _unknownFields.GetHashCode();
+                                hash ^= _unknownFields.GetHashCode();
                             }
-                            return num;
+                            return hash;
                         }
 
                         [System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -705,36 +705,36 @@ namespace Pro.SerializationInterop.AlraDor.Service.Document
                         [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                         public int CalculateSize()
                         {
-                            var num = 0;
+                            var size = 0;
                             if (Uuid.Length != 0)
                             {
-                                num += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Uuid);
+                                size += 1 + Google.Protobuf.CodedOutputStream.ComputeStringSize(Uuid);
                             }
                             if (Scope != Scope.Shared)
                             {
-                                num += 1 + Google.Protobuf.CodedOutputStream.ComputeEnumSize((int)Scope);
+                                size += 1 + Google.Protobuf.CodedOutputStream.ComputeEnumSize((int)Scope);
                             }
                             if (HasIntrinsicKind)
                             {
-                                num += 1 + Google.Protobuf.CodedOutputStream.ComputeEnumSize((int)IntrinsicKind);
+                                size += 1 + Google.Protobuf.CodedOutputStream.ComputeEnumSize((int)IntrinsicKind);
                             }
                             if (locationCase_ == LocationOneofCase.Collection)
                             {
-                                num += 1 + Google.Protobuf.CodedOutputStream.ComputeMessageSize(Collection);
+                                size += 1 + Google.Protobuf.CodedOutputStream.ComputeMessageSize(Collection);
                             }
                             if (Snapshot.Length != 0)
                             {
-                                num += 1 + Google.Protobuf.CodedOutputStream.ComputeBytesSize(Snapshot);
+                                size += 1 + Google.Protobuf.CodedOutputStream.ComputeBytesSize(Snapshot);
                             }
                             if (VersionVector.Length != 0)
                             {
-                                num += 1 + Google.Protobuf.CodedOutputStream.ComputeBytesSize(VersionVector);
+                                size += 1 + Google.Protobuf.CodedOutputStream.ComputeBytesSize(VersionVector);
                             }
                             if (_unknownFields != null)
                             {
-                                num += _unknownFields.CalculateSize();
+                                size += _unknownFields.CalculateSize();
                             }
-                            return num;
+                            return size;
                         }
 
                         [System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -781,14 +781,14 @@ namespace Pro.SerializationInterop.AlraDor.Service.Document
                         [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                         public void MergeFrom(Google.Protobuf.CodedInputStream input)
                         {
-                            uint num;
-                            while ((num = input.ReadTag()) != 0)
+                            uint tag;
+                            while ((tag = input.ReadTag()) != 0)
                             {
-                                if ((num & 7) == 4)
+                                if ((tag & 7) == 4)
                                 {
                                     break;
                                 }
-                                switch (num)
+                                switch (tag)
                                 {
                                     default:
                                         _unknownFields = Google.Protobuf.UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
