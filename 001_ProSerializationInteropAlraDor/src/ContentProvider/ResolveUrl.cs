@@ -167,7 +167,7 @@ namespace ContentProvider {
 
     /// <summary>Field number for the "purpose" field.</summary>
     public const int PurposeFieldNumber = 6;
-    private Types.Purpose purpose_ = 0;
+    private Types.Purpose purpose_ = Types.Purpose.Unspecified;
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
     public Types.Purpose Purpose {
@@ -208,11 +208,11 @@ namespace ContentProvider {
     public override int GetHashCode() {
       int hash = 1;
       if (ItemId.Length != 0) hash ^= ItemId.GetHashCode();
-      if (ItemType != 0) hash ^= ItemType.GetHashCode();
+      if (ItemType != ItemType.Unspecified) hash ^= ItemType.GetHashCode();
       if (HasRenditionId) hash ^= RenditionId.GetHashCode();
       if (HasAttachmentId) hash ^= AttachmentId.GetHashCode();
       if (ContentVersion.Length != 0) hash ^= ContentVersion.GetHashCode();
-      if (Purpose != 0) hash ^= Purpose.GetHashCode();
+      if (Purpose != Types.Purpose.Unspecified) hash ^= Purpose.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -232,7 +232,7 @@ namespace ContentProvider {
         output.WriteRawTag(10);
         output.WriteString(ItemId);
       }
-      if (ItemType != 0) {
+      if (ItemType != ItemType.Unspecified) {
         output.WriteRawTag(16);
         output.WriteEnum((int) ItemType);
       }
@@ -248,7 +248,7 @@ namespace ContentProvider {
         output.WriteRawTag(42);
         output.WriteString(ContentVersion);
       }
-      if (Purpose != 0) {
+      if (Purpose != Types.Purpose.Unspecified) {
         output.WriteRawTag(48);
         output.WriteEnum((int) Purpose);
       }
@@ -264,7 +264,7 @@ namespace ContentProvider {
       if (ItemId.Length != 0) {
         size += 1 + CodedOutputStream.ComputeStringSize(ItemId);
       }
-      if (ItemType != 0) {
+      if (ItemType != ItemType.Unspecified) {
         size += 1 + CodedOutputStream.ComputeEnumSize((int) ItemType);
       }
       if (HasRenditionId) {
@@ -276,7 +276,7 @@ namespace ContentProvider {
       if (ContentVersion.Length != 0) {
         size += 1 + CodedOutputStream.ComputeStringSize(ContentVersion);
       }
-      if (Purpose != 0) {
+      if (Purpose != Types.Purpose.Unspecified) {
         size += 1 + CodedOutputStream.ComputeEnumSize((int) Purpose);
       }
       if (_unknownFields != null) {
@@ -294,7 +294,7 @@ namespace ContentProvider {
       if (other.ItemId.Length != 0) {
         ItemId = other.ItemId;
       }
-      if (other.ItemType != 0) {
+      if (other.ItemType != ItemType.Unspecified) {
         ItemType = other.ItemType;
       }
       if (other.HasRenditionId) {
@@ -306,7 +306,7 @@ namespace ContentProvider {
       if (other.ContentVersion.Length != 0) {
         ContentVersion = other.ContentVersion;
       }
-      if (other.Purpose != 0) {
+      if (other.Purpose != Types.Purpose.Unspecified) {
         Purpose = other.Purpose;
       }
       _unknownFields = UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

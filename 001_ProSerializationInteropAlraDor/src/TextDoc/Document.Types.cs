@@ -248,7 +248,7 @@ namespace Pro.SerializationInterop.AlraDor.TextDoc {
         /// Enum fields default to the value 0. That value is treated as absent when writing,
         /// hashing and merging.
         /// </summary>
-        private global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.TabStopType type_ = 0;
+        private global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.TabStopType type_ = global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.TabStopType.Left;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.TabStopType Type {
@@ -288,7 +288,7 @@ namespace Pro.SerializationInterop.AlraDor.TextDoc {
           // passes the != 0D test as equal to zero and is skipped. This is harmless, because
           // unequal objects may share a hash.
           if (Position != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Position);
-          if (Type != 0) hash ^= Type.GetHashCode();
+          if (Type != global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.TabStopType.Left) hash ^= Type.GetHashCode();
           if (_unknownFields != null) {
             hash ^= _unknownFields.GetHashCode();
           }
@@ -312,7 +312,7 @@ namespace Pro.SerializationInterop.AlraDor.TextDoc {
             output.WriteRawTag(9);
             output.WriteDouble(Position);
           }
-          if (Type != 0) {
+          if (Type != global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.TabStopType.Left) {
             // Tag 16 is field 2 with wire type 0 (varint), (2 << 3) | 0.
             output.WriteRawTag(16);
             output.WriteEnum((int) Type);
@@ -332,7 +332,7 @@ namespace Pro.SerializationInterop.AlraDor.TextDoc {
             // enclosing message will be wrong.
             size += 1 + 8;
           }
-          if (Type != 0) {
+          if (Type != global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.TabStopType.Left) {
             // Enums are written as varints, so a negative enum value takes ten bytes, not one.
             size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
           }
@@ -353,7 +353,7 @@ namespace Pro.SerializationInterop.AlraDor.TextDoc {
           if (other.Position != 0D) {
             Position = other.Position;
           }
-          if (other.Type != 0) {
+          if (other.Type != global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.TabStopType.Left) {
             Type = other.Type;
           }
           _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -418,11 +418,11 @@ namespace Pro.SerializationInterop.AlraDor.TextDoc {
         private readonly pbc::RepeatedField<global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.TabStop> tabStops_ = new pbc::RepeatedField<global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.TabStop>();
         /// <summary>Field number for the "alignment" field.</summary>
         public const int AlignmentFieldNumber = 1;
-        private global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.ParagraphAlignment alignment_ = 0;
+        private global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.ParagraphAlignment alignment_ = global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.ParagraphAlignment.Left;
 
         /// <summary>Field number for the "spacingMode" field.</summary>
         public const int SpacingModeFieldNumber = 2;
-        private global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.LineSpacingMode spacingMode_ = 0;
+        private global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.LineSpacingMode spacingMode_ = global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.LineSpacingMode.Absolute;
 
         /// <summary>Field number for the "lineSpacing" field.</summary>
         public const int LineSpacingFieldNumber = 3;
@@ -450,7 +450,7 @@ namespace Pro.SerializationInterop.AlraDor.TextDoc {
 
         /// <summary>Field number for the "rightIndentMode" field.</summary>
         public const int RightIndentModeFieldNumber = 9;
-        private global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.RightIndentMode rightIndentMode_ = 0;
+        private global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.RightIndentMode rightIndentMode_ = global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.RightIndentMode.FromRight;
 
         /// <summary>Field number for the "firstLineIndent" field.</summary>
         public const int FirstLineIndentFieldNumber = 10;
@@ -721,15 +721,15 @@ namespace Pro.SerializationInterop.AlraDor.TextDoc {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public override int GetHashCode() {
           int hash = 1;
-          if (Alignment != 0) hash ^= Alignment.GetHashCode();
-          if (SpacingMode != 0) hash ^= SpacingMode.GetHashCode();
+          if (Alignment != global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.ParagraphAlignment.Left) hash ^= Alignment.GetHashCode();
+          if (SpacingMode != global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.LineSpacingMode.Absolute) hash ^= SpacingMode.GetHashCode();
           if (LineSpacing != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(LineSpacing);
           if (AdditionalLineSpacing != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(AdditionalLineSpacing);
           if (BeforeParagraph != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(BeforeParagraph);
           if (AfterParagraph != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(AfterParagraph);
           if (LeftIndent != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(LeftIndent);
           if (RightIndent != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(RightIndent);
-          if (RightIndentMode != 0) hash ^= RightIndentMode.GetHashCode();
+          if (RightIndentMode != global::Pro.SerializationInterop.AlraDor.TextDoc.Document.Types.RightIndentMode.FromRight) hash ^= RightIndentMode.GetHashCode();
           if (FirstLineIndent != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(FirstLineIndent);
           if (ListIndex != 0) hash ^= ListIndex.GetHashCode();
           if (LevelIndex != 0) hash ^= LevelIndex.GetHashCode();

@@ -417,7 +417,7 @@ namespace Pro.SerializationInterop.AlraDor.MediaManagement.v2 {
     }
 
     public const int AssetTypeFieldNumber = 6;
-    private global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.ProContentDownloadDetails.Types.AssetType assetType_ = 0;
+    private global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.ProContentDownloadDetails.Types.AssetType assetType_ = global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.ProContentDownloadDetails.Types.AssetType.Unspecified;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
@@ -498,7 +498,7 @@ namespace Pro.SerializationInterop.AlraDor.MediaManagement.v2 {
       if (RelativePath.Length != 0) hash ^= RelativePath.GetHashCode();
       if (DownloadUrl.Length != 0) hash ^= DownloadUrl.GetHashCode();
       if (ThumbnailUrl.Length != 0) hash ^= ThumbnailUrl.GetHashCode();
-      if (AssetType != 0) hash ^= AssetType.GetHashCode();
+      if (AssetType != global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.ProContentDownloadDetails.Types.AssetType.Unspecified) hash ^= AssetType.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -537,7 +537,7 @@ namespace Pro.SerializationInterop.AlraDor.MediaManagement.v2 {
         output.WriteString(ThumbnailUrl);
       }
       // Unspecified (0) is omitted; tag 48 is field 6 with the varint wire type, 6 * 8 + 0.
-      if (AssetType != 0) {
+      if (AssetType != global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.ProContentDownloadDetails.Types.AssetType.Unspecified) {
         output.WriteRawTag(48);
         output.WriteEnum((int) AssetType);
       }
@@ -567,7 +567,7 @@ namespace Pro.SerializationInterop.AlraDor.MediaManagement.v2 {
       if (ThumbnailUrl.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(ThumbnailUrl);
       }
-      if (AssetType != 0) {
+      if (AssetType != global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.ProContentDownloadDetails.Types.AssetType.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AssetType);
       }
       if (_unknownFields != null) {
@@ -601,7 +601,7 @@ namespace Pro.SerializationInterop.AlraDor.MediaManagement.v2 {
       }
       // Unspecified (0) counts as absent, so merging never resets an asset type that is already
       // set.
-      if (other.AssetType != 0) {
+      if (other.AssetType != global::Pro.SerializationInterop.AlraDor.MediaManagement.v2.ProContentDownloadDetails.Types.AssetType.Unspecified) {
         AssetType = other.AssetType;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
