@@ -7,10 +7,10 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Helper.Workspace.V2 {
 
-  /// <summary>Holder for reflection information generated from helper-workspace.proto</summary>
+  /// <summary>Holder for reflection information generated from v2-helper-workspace.proto</summary>
   public static class V2HelperWorkspaceReflection {
     #region Descriptor
-    /// <summary>File descriptor for helper-workspace.proto</summary>
+    /// <summary>File descriptor for v2-helper-workspace.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Every generated message reaches its reflection metadata through this property. Reading it
       // forces the static constructor to run first, so the value returned is never observed unset.
