@@ -512,7 +512,7 @@ namespace Pro.SerializationInterop.AlraDor {
             /// Zero is STATE_ON, so the default state is On. An On value is never written to the
             /// wire, and a message without field 1 reads back as On.
             /// </summary>
-            private global::Pro.SerializationInterop.AlraDor.Action.Types.CommunicationType.Types.MIDICommand.Types.State state_ = 0;
+            private global::Pro.SerializationInterop.AlraDor.Action.Types.CommunicationType.Types.MIDICommand.Types.State state_ = global::Pro.SerializationInterop.AlraDor.Action.Types.CommunicationType.Types.MIDICommand.Types.State.On;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Runtime.CompilerServices.CompilerGenerated]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
@@ -596,7 +596,7 @@ namespace Pro.SerializationInterop.AlraDor {
               int hash = 1;
               // Zero values add nothing to the hash. This keeps it in line with Equals for
               // defaults, including State On.
-              if (State != 0) hash ^= State.GetHashCode();
+              if (State != global::Pro.SerializationInterop.AlraDor.Action.Types.CommunicationType.Types.MIDICommand.Types.State.On) hash ^= State.GetHashCode();
               if (Channel != 0) hash ^= Channel.GetHashCode();
               if (Note != 0) hash ^= Note.GetHashCode();
               if (Intensity != 0) hash ^= Intensity.GetHashCode();
@@ -619,7 +619,7 @@ namespace Pro.SerializationInterop.AlraDor {
             public void WriteTo(pb::CodedOutputStream output) {
               // State On (zero) is skipped like every other default, so On and "not set" produce
               // the same bytes.
-              if (State != 0) {
+              if (State != global::Pro.SerializationInterop.AlraDor.Action.Types.CommunicationType.Types.MIDICommand.Types.State.On) {
                 output.WriteRawTag(8);
                 output.WriteEnum((int) State);
               }
@@ -647,7 +647,7 @@ namespace Pro.SerializationInterop.AlraDor {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
             public int CalculateSize() {
               int size = 0;
-              if (State != 0) {
+              if (State != global::Pro.SerializationInterop.AlraDor.Action.Types.CommunicationType.Types.MIDICommand.Types.State.On) {
                 // The 1 counts the single tag byte. The enum is sized as a varint of its int
                 // value.
                 size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) State);
@@ -677,7 +677,7 @@ namespace Pro.SerializationInterop.AlraDor {
               }
               // Because On is zero, merging a message whose State is On never overwrites an Off
               // here. Only Off can be carried over by a merge.
-              if (other.State != 0) {
+              if (other.State != global::Pro.SerializationInterop.AlraDor.Action.Types.CommunicationType.Types.MIDICommand.Types.State.On) {
                 State = other.State;
               }
               // Zero is indistinguishable from unset, so a merge cannot set Channel, Note or
@@ -806,7 +806,7 @@ namespace Pro.SerializationInterop.AlraDor {
             /// Zero is the enum's default, and it is what a newly constructed or empty message
             /// holds.
             /// </summary>
-            private global::Pro.SerializationInterop.AlraDor.Action.Types.CommunicationType.Types.GlobalCacheCommand.Types.CommandAction commandAction_ = 0;
+            private global::Pro.SerializationInterop.AlraDor.Action.Types.CommunicationType.Types.GlobalCacheCommand.Types.CommandAction commandAction_ = global::Pro.SerializationInterop.AlraDor.Action.Types.CommunicationType.Types.GlobalCacheCommand.Types.CommandAction.On;
 
             /// <summary>Field number for the "output" field.</summary>
             public const int OutputFieldNumber = 2;

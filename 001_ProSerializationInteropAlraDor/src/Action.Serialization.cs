@@ -27,7 +27,7 @@ namespace Pro.SerializationInterop.AlraDor {
       if (IsEnabled != false) hash ^= IsEnabled.GetHashCode();
       if (layerIdentification_ != null) hash ^= LayerIdentification.GetHashCode();
       if (Duration != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Duration);
-      if (Type != 0) hash ^= Type.GetHashCode();
+      if (Type != global::Pro.SerializationInterop.AlraDor.Action.Types.ActionType.Unknown) hash ^= Type.GetHashCode();
       // Only the payload of the active oneof case contributes, because at most one of these
       // conditions can be true.
       if (actionTypeDataCase_ == ActionTypeDataOneofCase.CollectionElement) hash ^= CollectionElement.GetHashCode();
@@ -117,7 +117,7 @@ namespace Pro.SerializationInterop.AlraDor {
         output.WriteDouble(Duration);
       }
       // The enum is written as its int value; a zero value is treated as unset and omitted.
-      if (Type != 0) {
+      if (Type != global::Pro.SerializationInterop.AlraDor.Action.Types.ActionType.Unknown) {
         output.WriteRawTag(72);
         output.WriteEnum((int) Type);
       }
@@ -266,7 +266,7 @@ namespace Pro.SerializationInterop.AlraDor {
       if (Duration != 0D) {
         size += 1 + 8;
       }
-      if (Type != 0) {
+      if (Type != global::Pro.SerializationInterop.AlraDor.Action.Types.ActionType.Unknown) {
         // An enum is sized as an int varint, so a negative value would take the full 10 bytes
         // rather than 1.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
@@ -407,7 +407,7 @@ namespace Pro.SerializationInterop.AlraDor {
         Duration = other.Duration;
       }
       // A zero Type in other leaves this Type unchanged.
-      if (other.Type != 0) {
+      if (other.Type != global::Pro.SerializationInterop.AlraDor.Action.Types.ActionType.Unknown) {
         Type = other.Type;
       }
       // Only other's active case is merged. When other has no case set, the payload of this action

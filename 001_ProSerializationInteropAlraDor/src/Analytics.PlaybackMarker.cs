@@ -60,7 +60,7 @@ public sealed class CreateMarker : pb::IMessage<CreateMarker> {
   /// <summary>
   /// Starts at 0, which is Inspector.
   /// </summary>
-  private global::Pro.SerializationInterop.AlraDor.Analytics.Types.PlaybackMarker.Types.CreateMarker.Types.Location location_ = 0;
+  private global::Pro.SerializationInterop.AlraDor.Analytics.Types.PlaybackMarker.Types.CreateMarker.Types.Location location_ = global::Pro.SerializationInterop.AlraDor.Analytics.Types.PlaybackMarker.Types.CreateMarker.Types.Location.Inspector;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public global::Pro.SerializationInterop.AlraDor.Analytics.Types.PlaybackMarker.Types.CreateMarker.Types.Location Location {
     get { return location_; }
@@ -94,7 +94,7 @@ public sealed class CreateMarker : pb::IMessage<CreateMarker> {
     int hash = 1;
     // Inspector (0) adds nothing to the hash, which keeps the hash consistent with WriteTo, where
     // 0 is also omitted.
-    if (Location != 0) hash ^= Location.GetHashCode();
+    if (Location != global::Pro.SerializationInterop.AlraDor.Analytics.Types.PlaybackMarker.Types.CreateMarker.Types.Location.Inspector) hash ^= Location.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -111,7 +111,7 @@ public sealed class CreateMarker : pb::IMessage<CreateMarker> {
   public void WriteTo(pb::CodedOutputStream output) {
     // Inspector is 0, the default, so it is never written. A message holding Inspector and one
     // with no location produce the same bytes and read back the same.
-    if (Location != 0) {
+    if (Location != global::Pro.SerializationInterop.AlraDor.Analytics.Types.PlaybackMarker.Types.CreateMarker.Types.Location.Inspector) {
       // Tag 8 is (field 1 << 3) | 0, the varint wire type that enums use. The tag must stay in
       // step with case 8 in MergeFrom and with the leading 1 in CalculateSize.
       output.WriteRawTag(8);
@@ -125,7 +125,7 @@ public sealed class CreateMarker : pb::IMessage<CreateMarker> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public int CalculateSize() {
     int size = 0;
-    if (Location != 0) {
+    if (Location != global::Pro.SerializationInterop.AlraDor.Analytics.Types.PlaybackMarker.Types.CreateMarker.Types.Location.Inspector) {
       // The 1 is the single byte of tag 8. The enum value is a varint, so Sidebar (1) adds one
       // more byte for a total of 2.
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Location);
@@ -144,7 +144,7 @@ public sealed class CreateMarker : pb::IMessage<CreateMarker> {
     }
     // Only a non-zero location overwrites this one. Merging from a message that holds Inspector
     // never resets a Sidebar value back to Inspector.
-    if (other.Location != 0) {
+    if (other.Location != global::Pro.SerializationInterop.AlraDor.Analytics.Types.PlaybackMarker.Types.CreateMarker.Types.Location.Inspector) {
       Location = other.Location;
     }
     // Unknown fields from both messages are combined rather than replaced.

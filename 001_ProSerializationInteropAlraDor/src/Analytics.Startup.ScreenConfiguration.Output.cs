@@ -94,12 +94,12 @@ namespace Pro.SerializationInterop.AlraDor {
                   // XOR, so equal values in two fields cancel out. For example, Width 1080 with
                   // Height 1080 hashes the same as both 0, giving 1. Equal hashes therefore do not
                   // imply equal messages.
-                  if (ProscreenType != 0) hash ^= ProscreenType.GetHashCode();
-                  if (OutputType != 0) hash ^= OutputType.GetHashCode();
+                  if (ProscreenType != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.Output.Types.ProScreenType.Unknown) hash ^= ProscreenType.GetHashCode();
+                  if (OutputType != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.Output.Types.OutputType.Unknown) hash ^= OutputType.GetHashCode();
                   if (ColorCorrectionEnabled != false) hash ^= ColorCorrectionEnabled.GetHashCode();
                   if (CornerPinEnabled != false) hash ^= CornerPinEnabled.GetHashCode();
-                  if (AlphaKeyEnabled != 0) hash ^= AlphaKeyEnabled.GetHashCode();
-                  if (Alignment != 0) hash ^= Alignment.GetHashCode();
+                  if (AlphaKeyEnabled != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.Output.Types.AlphaKeyState.Unknown) hash ^= AlphaKeyEnabled.GetHashCode();
+                  if (Alignment != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.Output.Types.Alignment.Unknown) hash ^= Alignment.GetHashCode();
                   if (Width != 0) hash ^= Width.GetHashCode();
                   if (Height != 0) hash ^= Height.GetHashCode();
                   if (_unknownFields != null) {
@@ -121,7 +121,7 @@ namespace Pro.SerializationInterop.AlraDor {
                   // skipped. A value explicitly set to Unknown or 0 therefore reads back the same
                   // as one never set. Known fields go out in ascending field number, and unknown
                   // fields are appended after them.
-                  if (ProscreenType != 0) {
+                  if (ProscreenType != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.Output.Types.ProScreenType.Unknown) {
                     // The raw tag is the field number shifted left three bits, with wire type 0
                     // (varint) in the low bits. Field 1 gives 1<<3|0 = 8 and field 8 gives 64.
                     // Every field number here is below 16, so each tag fits in one byte, which is
@@ -129,7 +129,7 @@ namespace Pro.SerializationInterop.AlraDor {
                     output.WriteRawTag(8);
                     output.WriteEnum((int) ProscreenType);
                   }
-                  if (OutputType != 0) {
+                  if (OutputType != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.Output.Types.OutputType.Unknown) {
                     output.WriteRawTag(16);
                     output.WriteEnum((int) OutputType);
                   }
@@ -141,11 +141,11 @@ namespace Pro.SerializationInterop.AlraDor {
                     output.WriteRawTag(32);
                     output.WriteBool(CornerPinEnabled);
                   }
-                  if (AlphaKeyEnabled != 0) {
+                  if (AlphaKeyEnabled != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.Output.Types.AlphaKeyState.Unknown) {
                     output.WriteRawTag(40);
                     output.WriteEnum((int) AlphaKeyEnabled);
                   }
-                  if (Alignment != 0) {
+                  if (Alignment != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.Output.Types.Alignment.Unknown) {
                     output.WriteRawTag(48);
                     output.WriteEnum((int) Alignment);
                   }
@@ -168,13 +168,13 @@ namespace Pro.SerializationInterop.AlraDor {
                   // same default tests. If the two disagree, a buffer sized from this value comes
                   // out too small or too large when the message is written.
                   int size = 0;
-                  if (ProscreenType != 0) {
+                  if (ProscreenType != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.Output.Types.ProScreenType.Unknown) {
                     // An enum is written as an int32 varint. Values 0 to 127 take 1 byte and 128
                     // to 16383 take 2. A negative value takes 10 bytes because it is sign-extended
                     // to 64 bits.
                     size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ProscreenType);
                   }
-                  if (OutputType != 0) {
+                  if (OutputType != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.Output.Types.OutputType.Unknown) {
                     size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) OutputType);
                   }
                   if (ColorCorrectionEnabled != false) {
@@ -185,10 +185,10 @@ namespace Pro.SerializationInterop.AlraDor {
                   if (CornerPinEnabled != false) {
                     size += 1 + 1;
                   }
-                  if (AlphaKeyEnabled != 0) {
+                  if (AlphaKeyEnabled != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.Output.Types.AlphaKeyState.Unknown) {
                     size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AlphaKeyEnabled);
                   }
-                  if (Alignment != 0) {
+                  if (Alignment != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.Output.Types.Alignment.Unknown) {
                     size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Alignment);
                   }
                   if (Width != 0) {
@@ -212,10 +212,10 @@ namespace Pro.SerializationInterop.AlraDor {
                   }
                   // Only non-default values overwrite. Merging can therefore never reset a field
                   // of this message back to 0, false or Unknown; to clear one, assign it directly.
-                  if (other.ProscreenType != 0) {
+                  if (other.ProscreenType != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.Output.Types.ProScreenType.Unknown) {
                     ProscreenType = other.ProscreenType;
                   }
-                  if (other.OutputType != 0) {
+                  if (other.OutputType != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.Output.Types.OutputType.Unknown) {
                     OutputType = other.OutputType;
                   }
                   if (other.ColorCorrectionEnabled != false) {
@@ -224,10 +224,10 @@ namespace Pro.SerializationInterop.AlraDor {
                   if (other.CornerPinEnabled != false) {
                     CornerPinEnabled = other.CornerPinEnabled;
                   }
-                  if (other.AlphaKeyEnabled != 0) {
+                  if (other.AlphaKeyEnabled != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.Output.Types.AlphaKeyState.Unknown) {
                     AlphaKeyEnabled = other.AlphaKeyEnabled;
                   }
-                  if (other.Alignment != 0) {
+                  if (other.Alignment != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.Output.Types.Alignment.Unknown) {
                     Alignment = other.Alignment;
                   }
                   if (other.Width != 0) {
@@ -405,7 +405,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 /// <summary>
                 /// Starts at the enum's zero member, the proto default, which WriteTo leaves out.
                 /// </summary>
-                private global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.ScreenType screenType_ = 0;
+                private global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.ScreenType screenType_ = global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.ScreenType.Unknown;
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 public global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.ScreenType ScreenType {
                   get { return screenType_; }
@@ -448,7 +448,7 @@ namespace Pro.SerializationInterop.AlraDor {
                   int hash = 1;
                   // Both defaults (0 and false) are skipped here, as in WriteTo, so a message with
                   // nothing set hashes to 1.
-                  if (ScreenType != 0) hash ^= ScreenType.GetHashCode();
+                  if (ScreenType != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.ScreenType.Unknown) hash ^= ScreenType.GetHashCode();
                   if (ScreenColorEnabled != false) hash ^= ScreenColorEnabled.GetHashCode();
                   if (_unknownFields != null) {
                     hash ^= _unknownFields.GetHashCode();
@@ -465,7 +465,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 public void WriteTo(pb::CodedOutputStream output) {
                   // Field 1 uses tag 8 and field 2 uses tag 16. These must match the cases in
                   // MergeFrom(CodedInputStream) and the FieldNumber constants.
-                  if (ScreenType != 0) {
+                  if (ScreenType != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.ScreenType.Unknown) {
                     output.WriteRawTag(8);
                     output.WriteEnum((int) ScreenType);
                   }
@@ -481,7 +481,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 public int CalculateSize() {
                   int size = 0;
-                  if (ScreenType != 0) {
+                  if (ScreenType != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.ScreenType.Unknown) {
                     size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ScreenType);
                   }
                   // True costs 2 bytes, one for the tag and one for the value; false costs
@@ -502,7 +502,7 @@ namespace Pro.SerializationInterop.AlraDor {
                   }
                   // A default ScreenType in other never overwrites this one, so merging cannot
                   // clear it.
-                  if (other.ScreenType != 0) {
+                  if (other.ScreenType != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.ScreenType.Unknown) {
                     ScreenType = other.ScreenType;
                   }
                   if (other.ScreenColorEnabled != false) {
@@ -575,7 +575,7 @@ namespace Pro.SerializationInterop.AlraDor {
 
                 /// <summary>Field number for the "screen_type" field.</summary>
                 public const int ScreenTypeFieldNumber = 1;
-                private global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.ScreenType screenType_ = 0;
+                private global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.ScreenType screenType_ = global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.ScreenType.Unknown;
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 public global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.ScreenType ScreenType {
                   get { return screenType_; }
@@ -630,7 +630,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 public override int GetHashCode() {
                   int hash = 1;
-                  if (ScreenType != 0) hash ^= ScreenType.GetHashCode();
+                  if (ScreenType != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.ScreenType.Unknown) hash ^= ScreenType.GetHashCode();
                   if (ScreenColorEnabled != false) hash ^= ScreenColorEnabled.GetHashCode();
                   // Count combines by XOR as well. Count 3 with no other field set gives 1 ^ 3 =
                   // 2.
@@ -648,7 +648,7 @@ namespace Pro.SerializationInterop.AlraDor {
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 public void WriteTo(pb::CodedOutputStream output) {
-                  if (ScreenType != 0) {
+                  if (ScreenType != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.ScreenType.Unknown) {
                     output.WriteRawTag(8);
                     output.WriteEnum((int) ScreenType);
                   }
@@ -670,7 +670,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 public int CalculateSize() {
                   int size = 0;
-                  if (ScreenType != 0) {
+                  if (ScreenType != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.ScreenType.Unknown) {
                     size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ScreenType);
                   }
                   if (ScreenColorEnabled != false) {
@@ -692,7 +692,7 @@ namespace Pro.SerializationInterop.AlraDor {
                   if (other == null) {
                     return;
                   }
-                  if (other.ScreenType != 0) {
+                  if (other.ScreenType != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.ScreenType.Unknown) {
                     ScreenType = other.ScreenType;
                   }
                   if (other.ScreenColorEnabled != false) {
@@ -752,7 +752,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 /// Fields 1 to 3 use the same numbers and wire types as Mirrored: enum, bool and
                 /// int32.
                 /// </summary>
-                private global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.ScreenType screenType_ = 0;
+                private global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.ScreenType screenType_ = global::Pro.SerializationInterop.AlraDor.Analytics.Types.Startup.Types.ScreenConfiguration.Types.ScreenType.Unknown;
 
                 /// <summary>Field number for the "screen_color_enabled" field.</summary>
                 public const int ScreenColorEnabledFieldNumber = 2;

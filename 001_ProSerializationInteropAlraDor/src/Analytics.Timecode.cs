@@ -781,7 +781,7 @@ public sealed partial class Analytics : pb::IMessage<Analytics> {
           /// <summary>
           /// Starts at 0, the proto3 default for an enum field.
           /// </summary>
-          private global::Pro.SerializationInterop.AlraDor.Analytics.Types.Sync.Types.Local.Types.SyncType syncType_ = 0;
+          private global::Pro.SerializationInterop.AlraDor.Analytics.Types.Sync.Types.Local.Types.SyncType syncType_ = global::Pro.SerializationInterop.AlraDor.Analytics.Types.Sync.Types.Local.Types.SyncType.Up;
           public global::Pro.SerializationInterop.AlraDor.Analytics.Types.Sync.Types.Local.Types.SyncType SyncType {
             get { return syncType_; }
             set {

@@ -57,13 +57,13 @@ namespace Pro.SerializationInterop.AlraDor {
                     /// <summary>
                     /// Starts at Unknown (0), which WriteTo treats as unset.
                     /// </summary>
-                    private global::Pro.SerializationInterop.AlraDor.Analytics.Types.Trigger.Types.Cue.Types.Slide.Types.RSSFeedElement.Types.Content content_ = 0;
+                    private global::Pro.SerializationInterop.AlraDor.Analytics.Types.Trigger.Types.Cue.Types.Slide.Types.RSSFeedElement.Types.Content content_ = global::Pro.SerializationInterop.AlraDor.Analytics.Types.Trigger.Types.Cue.Types.Slide.Types.RSSFeedElement.Types.Content.Unknown;
 
                     public const int IsDelimiterEnabledFieldNumber = 2;
                     private bool isDelimiterEnabled_;
 
                     public const int DestinationLayerFieldNumber = 3;
-                    private global::Pro.SerializationInterop.AlraDor.Analytics.Types.Trigger.Types.Cue.Types.Slide.Types.DestinationLayer destinationLayer_ = 0;
+                    private global::Pro.SerializationInterop.AlraDor.Analytics.Types.Trigger.Types.Cue.Types.Slide.Types.DestinationLayer destinationLayer_ = global::Pro.SerializationInterop.AlraDor.Analytics.Types.Trigger.Types.Cue.Types.Slide.Types.DestinationLayer.Unknown;
 
                     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     public static pb::MessageParser<RSSFeedElement> Parser {
@@ -155,9 +155,9 @@ namespace Pro.SerializationInterop.AlraDor {
                       // Default values are left out of the hash, in line with WriteTo skipping
                       // them. Equal messages XOR the same terms into the seed of 1, so they hash
                       // equally as Equals requires.
-                      if (Content != 0) hash ^= Content.GetHashCode();
+                      if (Content != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Trigger.Types.Cue.Types.Slide.Types.RSSFeedElement.Types.Content.Unknown) hash ^= Content.GetHashCode();
                       if (IsDelimiterEnabled != false) hash ^= IsDelimiterEnabled.GetHashCode();
-                      if (DestinationLayer != 0) hash ^= DestinationLayer.GetHashCode();
+                      if (DestinationLayer != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Trigger.Types.Cue.Types.Slide.Types.DestinationLayer.Unknown) hash ^= DestinationLayer.GetHashCode();
                       if (_unknownFields != null) {
                         hash ^= _unknownFields.GetHashCode();
                       }
@@ -176,7 +176,7 @@ namespace Pro.SerializationInterop.AlraDor {
                       // Fields holding 0 or false are skipped, so an all-default message
                       // serializes to zero bytes apart from any unknown fields. A reader cannot
                       // tell Unknown or false apart from "never set".
-                      if (Content != 0) {
+                      if (Content != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Trigger.Types.Cue.Types.Slide.Types.RSSFeedElement.Types.Content.Unknown) {
                         // These raw tag bytes must match the case labels in MergeFrom. Fields are
                         // written in ascending field-number order, followed by unknown fields.
                         output.WriteRawTag(8);
@@ -186,7 +186,7 @@ namespace Pro.SerializationInterop.AlraDor {
                         output.WriteRawTag(16);
                         output.WriteBool(IsDelimiterEnabled);
                       }
-                      if (DestinationLayer != 0) {
+                      if (DestinationLayer != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Trigger.Types.Cue.Types.Slide.Types.DestinationLayer.Unknown) {
                         output.WriteRawTag(24);
                         output.WriteEnum((int) DestinationLayer);
                       }
@@ -202,7 +202,7 @@ namespace Pro.SerializationInterop.AlraDor {
                       // Content = TitleAndDescription (2), IsDelimiterEnabled = true and
                       // DestinationLayer = Mask (6) give (1+1) + (1+1) + (1+1) = 6 bytes.
                       int size = 0;
-                      if (Content != 0) {
+                      if (Content != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Trigger.Types.Cue.Types.Slide.Types.RSSFeedElement.Types.Content.Unknown) {
                         // One byte for the tag plus the varint size of the value. A negative enum
                         // value would take 10 bytes, because it is sign-extended to 64 bits.
                         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Content);
@@ -212,7 +212,7 @@ namespace Pro.SerializationInterop.AlraDor {
                         // single varint byte.
                         size += 1 + 1;
                       }
-                      if (DestinationLayer != 0) {
+                      if (DestinationLayer != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Trigger.Types.Cue.Types.Slide.Types.DestinationLayer.Unknown) {
                         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DestinationLayer);
                       }
                       if (_unknownFields != null) {
@@ -230,13 +230,13 @@ namespace Pro.SerializationInterop.AlraDor {
                       // Only non-default values override the current ones. Merging a message whose
                       // Content is Unknown leaves this instance's Content as it was, so a merge
                       // cannot reset a field to its default.
-                      if (other.Content != 0) {
+                      if (other.Content != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Trigger.Types.Cue.Types.Slide.Types.RSSFeedElement.Types.Content.Unknown) {
                         Content = other.Content;
                       }
                       if (other.IsDelimiterEnabled != false) {
                         IsDelimiterEnabled = other.IsDelimiterEnabled;
                       }
-                      if (other.DestinationLayer != 0) {
+                      if (other.DestinationLayer != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Trigger.Types.Cue.Types.Slide.Types.DestinationLayer.Unknown) {
                         DestinationLayer = other.DestinationLayer;
                       }
                       // Unknown fields from both messages are combined rather than replaced.
@@ -300,7 +300,7 @@ namespace Pro.SerializationInterop.AlraDor {
                     /// Starts at Unknown (0), so a new FileFeedElement serializes to nothing until
                     /// a layer is set.
                     /// </summary>
-                    private global::Pro.SerializationInterop.AlraDor.Analytics.Types.Trigger.Types.Cue.Types.Slide.Types.DestinationLayer destinationLayer_ = 0;
+                    private global::Pro.SerializationInterop.AlraDor.Analytics.Types.Trigger.Types.Cue.Types.Slide.Types.DestinationLayer destinationLayer_ = global::Pro.SerializationInterop.AlraDor.Analytics.Types.Trigger.Types.Cue.Types.Slide.Types.DestinationLayer.Unknown;
 
                     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     public static pb::MessageParser<FileFeedElement> Parser {
@@ -362,7 +362,7 @@ namespace Pro.SerializationInterop.AlraDor {
                     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     public override int GetHashCode() {
                       int hash = 1;
-                      if (DestinationLayer != 0) hash ^= DestinationLayer.GetHashCode();
+                      if (DestinationLayer != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Trigger.Types.Cue.Types.Slide.Types.DestinationLayer.Unknown) hash ^= DestinationLayer.GetHashCode();
                       if (_unknownFields != null) {
                         hash ^= _unknownFields.GetHashCode();
                       }
@@ -378,7 +378,7 @@ namespace Pro.SerializationInterop.AlraDor {
                     public void WriteTo(pb::CodedOutputStream output) {
                       // Field 1 here, so the tag is 8. RSSFeedElement stores its layer in field 3
                       // instead, so the two cannot be parsed as each other.
-                      if (DestinationLayer != 0) {
+                      if (DestinationLayer != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Trigger.Types.Cue.Types.Slide.Types.DestinationLayer.Unknown) {
                         output.WriteRawTag(8);
                         output.WriteEnum((int) DestinationLayer);
                       }
@@ -392,7 +392,7 @@ namespace Pro.SerializationInterop.AlraDor {
                       int size = 0;
                       // Example: DestinationLayer = Stage (3) gives 1 + 1 = 2 bytes; Unknown gives
                       // 0.
-                      if (DestinationLayer != 0) {
+                      if (DestinationLayer != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Trigger.Types.Cue.Types.Slide.Types.DestinationLayer.Unknown) {
                         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DestinationLayer);
                       }
                       if (_unknownFields != null) {
@@ -406,7 +406,7 @@ namespace Pro.SerializationInterop.AlraDor {
                       if (other == null) {
                         return;
                       }
-                      if (other.DestinationLayer != 0) {
+                      if (other.DestinationLayer != global::Pro.SerializationInterop.AlraDor.Analytics.Types.Trigger.Types.Cue.Types.Slide.Types.DestinationLayer.Unknown) {
                         DestinationLayer = other.DestinationLayer;
                       }
                       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

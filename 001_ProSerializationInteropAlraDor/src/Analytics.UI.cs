@@ -688,7 +688,7 @@ public sealed partial class Analytics : pb::IMessage<Analytics>
               /// <summary>
               /// A new instance starts with source set to 0.
               /// </summary>
-              private global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.QuickSearch.Types.Shown.Types.Source source_ = 0;
+              private global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.QuickSearch.Types.Shown.Types.Source source_ = global::Pro.SerializationInterop.AlraDor.Analytics.Types.UI.Types.QuickSearch.Types.Shown.Types.Source.Unknown;
 
               [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
               public static pb::MessageParser<Shown> Parser { get { return _parser; } }

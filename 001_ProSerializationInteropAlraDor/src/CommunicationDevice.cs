@@ -131,7 +131,7 @@ namespace Pro.SerializationInterop.AlraDor {
     /// 0 is Dmx, the first DeviceType member. Because a zero value is never written, a DMX device
     /// and a device whose type was never set look the same on the wire.
     /// </summary>
-    private global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.DeviceType deviceType_ = 0;
+    private global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.DeviceType deviceType_ = global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.DeviceType.Dmx;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.DeviceType DeviceType {
@@ -146,7 +146,7 @@ namespace Pro.SerializationInterop.AlraDor {
     /// <summary>
     /// 0 is Controller. As with DeviceType, Controller is the value that is left out of the output.
     /// </summary>
-    private global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.Behavior behavior_ = 0;
+    private global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.Behavior behavior_ = global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.Behavior.Controller;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.Behavior Behavior {
@@ -366,8 +366,8 @@ namespace Pro.SerializationInterop.AlraDor {
       int hash = 1;
       if (id_ != null) hash ^= Id.GetHashCode();
       if (Name.Length != 0) hash ^= Name.GetHashCode();
-      if (DeviceType != 0) hash ^= DeviceType.GetHashCode();
-      if (Behavior != 0) hash ^= Behavior.GetHashCode();
+      if (DeviceType != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.DeviceType.Dmx) hash ^= DeviceType.GetHashCode();
+      if (Behavior != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.Behavior.Controller) hash ^= Behavior.GetHashCode();
       if (Connected != false) hash ^= Connected.GetHashCode();
       if (AutoReconnect != false) hash ^= AutoReconnect.GetHashCode();
       // Only the active case is hashed; the getter would be null for any other.
@@ -409,12 +409,12 @@ namespace Pro.SerializationInterop.AlraDor {
         output.WriteRawTag(18);
         output.WriteString(Name);
       }
-      if (DeviceType != 0) {
+      if (DeviceType != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.DeviceType.Dmx) {
         // 24 = (3 << 3) | 0: field 3, varint. The enum is written as its numeric value.
         output.WriteRawTag(24);
         output.WriteEnum((int) DeviceType);
       }
-      if (Behavior != 0) {
+      if (Behavior != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.Behavior.Controller) {
         // 32 = (4 << 3) | 0: field 4, varint.
         output.WriteRawTag(32);
         output.WriteEnum((int) Behavior);
@@ -473,10 +473,10 @@ namespace Pro.SerializationInterop.AlraDor {
       if (Name.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Name);
       }
-      if (DeviceType != 0) {
+      if (DeviceType != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.DeviceType.Dmx) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DeviceType);
       }
-      if (Behavior != 0) {
+      if (Behavior != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.Behavior.Controller) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Behavior);
       }
       if (Connected != false) {
@@ -531,10 +531,10 @@ namespace Pro.SerializationInterop.AlraDor {
       if (other.Name.Length != 0) {
         Name = other.Name;
       }
-      if (other.DeviceType != 0) {
+      if (other.DeviceType != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.DeviceType.Dmx) {
         DeviceType = other.DeviceType;
       }
-      if (other.Behavior != 0) {
+      if (other.Behavior != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.Behavior.Controller) {
         Behavior = other.Behavior;
       }
       if (other.Connected != false) {
@@ -824,7 +824,7 @@ namespace Pro.SerializationInterop.AlraDor {
         /// <summary>
         /// 0 is _1200, so a port whose speed was never set reads as 1200 after a round trip.
         /// </summary>
-        private global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.Speed speed_ = 0;
+        private global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.Speed speed_ = global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.Speed._1200;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.Speed Speed {
@@ -839,7 +839,7 @@ namespace Pro.SerializationInterop.AlraDor {
         /// <summary>
         /// 0 is _5, so an unset data-bits field reads as five bits, not eight.
         /// </summary>
-        private global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.DataBits dataBits_ = 0;
+        private global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.DataBits dataBits_ = global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.DataBits._5;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.DataBits DataBits {
@@ -854,7 +854,7 @@ namespace Pro.SerializationInterop.AlraDor {
         /// <summary>
         /// 0 is None, the default parity.
         /// </summary>
-        private global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.Parity parity_ = 0;
+        private global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.Parity parity_ = global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.Parity.None;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.Parity Parity {
@@ -869,7 +869,7 @@ namespace Pro.SerializationInterop.AlraDor {
         /// <summary>
         /// 0 is _1, one stop bit.
         /// </summary>
-        private global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.StopBits stopBits_ = 0;
+        private global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.StopBits stopBits_ = global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.StopBits._1;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.StopBits StopBits {
@@ -884,7 +884,7 @@ namespace Pro.SerializationInterop.AlraDor {
         /// <summary>
         /// 0 is None, the unset default.
         /// </summary>
-        private global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.HFCI hfci_ = 0;
+        private global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.HFCI hfci_ = global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.HFCI.None;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.HFCI Hfci {
@@ -899,7 +899,7 @@ namespace Pro.SerializationInterop.AlraDor {
         /// <summary>
         /// 0 is None, the unset default.
         /// </summary>
-        private global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.HFCO hfco_ = 0;
+        private global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.HFCO hfco_ = global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.HFCO.None;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.HFCO Hfco {
@@ -945,12 +945,12 @@ namespace Pro.SerializationInterop.AlraDor {
           int hash = 1;
           if (InterfaceId.Length != 0) hash ^= InterfaceId.GetHashCode();
           if (Name.Length != 0) hash ^= Name.GetHashCode();
-          if (Speed != 0) hash ^= Speed.GetHashCode();
-          if (DataBits != 0) hash ^= DataBits.GetHashCode();
-          if (Parity != 0) hash ^= Parity.GetHashCode();
-          if (StopBits != 0) hash ^= StopBits.GetHashCode();
-          if (Hfci != 0) hash ^= Hfci.GetHashCode();
-          if (Hfco != 0) hash ^= Hfco.GetHashCode();
+          if (Speed != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.Speed._1200) hash ^= Speed.GetHashCode();
+          if (DataBits != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.DataBits._5) hash ^= DataBits.GetHashCode();
+          if (Parity != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.Parity.None) hash ^= Parity.GetHashCode();
+          if (StopBits != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.StopBits._1) hash ^= StopBits.GetHashCode();
+          if (Hfci != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.HFCI.None) hash ^= Hfci.GetHashCode();
+          if (Hfco != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.HFCO.None) hash ^= Hfco.GetHashCode();
           if (_unknownFields != null) {
             hash ^= _unknownFields.GetHashCode();
           }
@@ -976,27 +976,27 @@ namespace Pro.SerializationInterop.AlraDor {
             output.WriteRawTag(18);
             output.WriteString(Name);
           }
-          if (Speed != 0) {
+          if (Speed != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.Speed._1200) {
             output.WriteRawTag(24);
             output.WriteEnum((int) Speed);
           }
-          if (DataBits != 0) {
+          if (DataBits != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.DataBits._5) {
             output.WriteRawTag(32);
             output.WriteEnum((int) DataBits);
           }
-          if (Parity != 0) {
+          if (Parity != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.Parity.None) {
             output.WriteRawTag(40);
             output.WriteEnum((int) Parity);
           }
-          if (StopBits != 0) {
+          if (StopBits != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.StopBits._1) {
             output.WriteRawTag(48);
             output.WriteEnum((int) StopBits);
           }
-          if (Hfci != 0) {
+          if (Hfci != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.HFCI.None) {
             output.WriteRawTag(56);
             output.WriteEnum((int) Hfci);
           }
-          if (Hfco != 0) {
+          if (Hfco != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.HFCO.None) {
             output.WriteRawTag(64);
             output.WriteEnum((int) Hfco);
           }
@@ -1016,22 +1016,22 @@ namespace Pro.SerializationInterop.AlraDor {
           if (Name.Length != 0) {
             size += 1 + pb::CodedOutputStream.ComputeStringSize(Name);
           }
-          if (Speed != 0) {
+          if (Speed != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.Speed._1200) {
             size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Speed);
           }
-          if (DataBits != 0) {
+          if (DataBits != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.DataBits._5) {
             size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DataBits);
           }
-          if (Parity != 0) {
+          if (Parity != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.Parity.None) {
             size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Parity);
           }
-          if (StopBits != 0) {
+          if (StopBits != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.StopBits._1) {
             size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) StopBits);
           }
-          if (Hfci != 0) {
+          if (Hfci != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.HFCI.None) {
             size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Hfci);
           }
-          if (Hfco != 0) {
+          if (Hfco != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.HFCO.None) {
             size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Hfco);
           }
           if (_unknownFields != null) {
@@ -1054,22 +1054,22 @@ namespace Pro.SerializationInterop.AlraDor {
           if (other.Name.Length != 0) {
             Name = other.Name;
           }
-          if (other.Speed != 0) {
+          if (other.Speed != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.Speed._1200) {
             Speed = other.Speed;
           }
-          if (other.DataBits != 0) {
+          if (other.DataBits != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.DataBits._5) {
             DataBits = other.DataBits;
           }
-          if (other.Parity != 0) {
+          if (other.Parity != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.Parity.None) {
             Parity = other.Parity;
           }
-          if (other.StopBits != 0) {
+          if (other.StopBits != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.StopBits._1) {
             StopBits = other.StopBits;
           }
-          if (other.Hfci != 0) {
+          if (other.Hfci != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.HFCI.None) {
             Hfci = other.Hfci;
           }
-          if (other.Hfco != 0) {
+          if (other.Hfco != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.SerialHardware.Types.HFCO.None) {
             Hfco = other.Hfco;
           }
           _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -1296,7 +1296,7 @@ namespace Pro.SerializationInterop.AlraDor {
         /// <summary>
         /// 0 is ConnectTo, so an unset mode means connect to the address.
         /// </summary>
-        private global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.TCPHardware.Types.Mode mode_ = 0;
+        private global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.TCPHardware.Types.Mode mode_ = global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.TCPHardware.Types.Mode.ConnectTo;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.TCPHardware.Types.Mode Mode {
@@ -1338,7 +1338,7 @@ namespace Pro.SerializationInterop.AlraDor {
           if (Address.Length != 0) hash ^= Address.GetHashCode();
           // Port 0 is left out of the hash, matching its omission from the output.
           if (Port != 0) hash ^= Port.GetHashCode();
-          if (Mode != 0) hash ^= Mode.GetHashCode();
+          if (Mode != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.TCPHardware.Types.Mode.ConnectTo) hash ^= Mode.GetHashCode();
           if (_unknownFields != null) {
             hash ^= _unknownFields.GetHashCode();
           }
@@ -1373,7 +1373,7 @@ namespace Pro.SerializationInterop.AlraDor {
             output.WriteRawTag(32);
             output.WriteUInt32(Port);
           }
-          if (Mode != 0) {
+          if (Mode != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.TCPHardware.Types.Mode.ConnectTo) {
             output.WriteRawTag(40);
             output.WriteEnum((int) Mode);
           }
@@ -1399,7 +1399,7 @@ namespace Pro.SerializationInterop.AlraDor {
             // Varint length depends on the value. Example: 80 needs 1 byte, 5000 needs 2.
             size += 1 + pb::CodedOutputStream.ComputeUInt32Size(Port);
           }
-          if (Mode != 0) {
+          if (Mode != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.TCPHardware.Types.Mode.ConnectTo) {
             size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Mode);
           }
           if (_unknownFields != null) {
@@ -1427,7 +1427,7 @@ namespace Pro.SerializationInterop.AlraDor {
           if (other.Port != 0) {
             Port = other.Port;
           }
-          if (other.Mode != 0) {
+          if (other.Mode != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.TCPHardware.Types.Mode.ConnectTo) {
             Mode = other.Mode;
           }
           _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -1594,7 +1594,7 @@ namespace Pro.SerializationInterop.AlraDor {
         /// <summary>
         /// 0 is Connect, the default and the value that is left out.
         /// </summary>
-        private global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.UDPHardware.Types.Mode mode_ = 0;
+        private global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.UDPHardware.Types.Mode mode_ = global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.UDPHardware.Types.Mode.Connect;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.UDPHardware.Types.Mode Mode {
@@ -1635,7 +1635,7 @@ namespace Pro.SerializationInterop.AlraDor {
           if (Name.Length != 0) hash ^= Name.GetHashCode();
           if (Address.Length != 0) hash ^= Address.GetHashCode();
           if (Port != 0) hash ^= Port.GetHashCode();
-          if (Mode != 0) hash ^= Mode.GetHashCode();
+          if (Mode != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.UDPHardware.Types.Mode.Connect) hash ^= Mode.GetHashCode();
           if (_unknownFields != null) {
             hash ^= _unknownFields.GetHashCode();
           }
@@ -1668,7 +1668,7 @@ namespace Pro.SerializationInterop.AlraDor {
             output.WriteRawTag(32);
             output.WriteUInt32(Port);
           }
-          if (Mode != 0) {
+          if (Mode != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.UDPHardware.Types.Mode.Connect) {
             output.WriteRawTag(40);
             output.WriteEnum((int) Mode);
           }
@@ -1693,7 +1693,7 @@ namespace Pro.SerializationInterop.AlraDor {
           if (Port != 0) {
             size += 1 + pb::CodedOutputStream.ComputeUInt32Size(Port);
           }
-          if (Mode != 0) {
+          if (Mode != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.UDPHardware.Types.Mode.Connect) {
             size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Mode);
           }
           if (_unknownFields != null) {
@@ -1721,7 +1721,7 @@ namespace Pro.SerializationInterop.AlraDor {
           if (other.Port != 0) {
             Port = other.Port;
           }
-          if (other.Mode != 0) {
+          if (other.Mode != global::Pro.SerializationInterop.AlraDor.CommunicationDevice.Types.UDPHardware.Types.Mode.Connect) {
             Mode = other.Mode;
           }
           _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -609,7 +609,7 @@ namespace Pro.SerializationInterop.AlraDor {
         /// <summary>
         /// 0 is Edge.Unknown, the default, which WriteTo never emits.
         /// </summary>
-        private global::Pro.SerializationInterop.AlraDor.EdgeBlend.Types.Screen.Types.Edge edge_ = 0;
+        private global::Pro.SerializationInterop.AlraDor.EdgeBlend.Types.Screen.Types.Edge edge_ = global::Pro.SerializationInterop.AlraDor.EdgeBlend.Types.Screen.Types.Edge.Unknown;
         [global::System.ObsoleteAttribute]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
@@ -713,7 +713,7 @@ namespace Pro.SerializationInterop.AlraDor {
         public override int GetHashCode() {
           int hash = 1;
           if (uuid_ != null) hash ^= Uuid.GetHashCode();
-          if (Edge != 0) hash ^= Edge.GetHashCode();
+          if (Edge != global::Pro.SerializationInterop.AlraDor.EdgeBlend.Types.Screen.Types.Edge.Unknown) hash ^= Edge.GetHashCode();
           if (Gamma != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Gamma);
           if (BlackLevel != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(BlackLevel);
           if (Mode != global::Pro.SerializationInterop.AlraDor.EdgeBlend.Types.Mode.Linear) hash ^= Mode.GetHashCode();
@@ -738,7 +738,7 @@ namespace Pro.SerializationInterop.AlraDor {
             output.WriteRawTag(10);
             output.WriteMessage(Uuid);
           }
-          if (Edge != 0) {
+          if (Edge != global::Pro.SerializationInterop.AlraDor.EdgeBlend.Types.Screen.Types.Edge.Unknown) {
             // Tag 16 is (2 << 3) | 0, the Edge enum as a varint.
             output.WriteRawTag(16);
             output.WriteEnum((int) Edge);
@@ -780,7 +780,7 @@ namespace Pro.SerializationInterop.AlraDor {
           if (uuid_ != null) {
             size += 1 + pb::CodedOutputStream.ComputeMessageSize(Uuid);
           }
-          if (Edge != 0) {
+          if (Edge != global::Pro.SerializationInterop.AlraDor.EdgeBlend.Types.Screen.Types.Edge.Unknown) {
             size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Edge);
           }
           if (Gamma != 0D) {
@@ -818,7 +818,7 @@ namespace Pro.SerializationInterop.AlraDor {
           }
           // Zero values are skipped, so a merge cannot reset Edge, Gamma or the other scalars to
           // their defaults.
-          if (other.Edge != 0) {
+          if (other.Edge != global::Pro.SerializationInterop.AlraDor.EdgeBlend.Types.Screen.Types.Edge.Unknown) {
             Edge = other.Edge;
           }
           if (other.Gamma != 0D) {

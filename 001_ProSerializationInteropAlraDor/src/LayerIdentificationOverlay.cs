@@ -48,7 +48,7 @@ namespace Pro.SerializationInterop.AlraDor {
 
     /// <summary>Field number for the "layer" field.</summary>
     public const int LayerFieldNumber = 1;
-    private global::Pro.SerializationInterop.AlraDor.LayerIdentificationOverlay.Types.Layer layer_ = 0;
+    private global::Pro.SerializationInterop.AlraDor.LayerIdentificationOverlay.Types.Layer layer_ = global::Pro.SerializationInterop.AlraDor.LayerIdentificationOverlay.Types.Layer.VideoInput;
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Pro.SerializationInterop.AlraDor.LayerIdentificationOverlay.Types.Layer Layer {
       get { return layer_; }
@@ -95,7 +95,7 @@ namespace Pro.SerializationInterop.AlraDor {
       int hash = 1;
       // Default values are skipped so the hash matches WriteTo and Equals, where unset and default
       // fields are indistinguishable.
-      if (Layer != 0) hash ^= Layer.GetHashCode();
+      if (Layer != global::Pro.SerializationInterop.AlraDor.LayerIdentificationOverlay.Types.Layer.VideoInput) hash ^= Layer.GetHashCode();
       if (LayerName.Length != 0) hash ^= LayerName.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -112,7 +112,7 @@ namespace Pro.SerializationInterop.AlraDor {
     public void WriteTo(pb::CodedOutputStream output) {
       // Proto3 omits default values, so VideoInput (0) is never written and reads back as the
       // default; the same holds for an empty LayerName.
-      if (Layer != 0) {
+      if (Layer != global::Pro.SerializationInterop.AlraDor.LayerIdentificationOverlay.Types.Layer.VideoInput) {
         // Tag 8 is field 1 with wire type 0 (varint): 1 << 3 | 0. Tag 18 below is field 2 with
         // wire type 2 (length-delimited): 2 << 3 | 2.
         output.WriteRawTag(8);
@@ -130,7 +130,7 @@ namespace Pro.SerializationInterop.AlraDor {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
-      if (Layer != 0) {
+      if (Layer != global::Pro.SerializationInterop.AlraDor.LayerIdentificationOverlay.Types.Layer.VideoInput) {
         // The leading 1 is the single byte of tag 8 or 18; both fit in one varint byte because the
         // field numbers are below 16.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Layer);
@@ -151,7 +151,7 @@ namespace Pro.SerializationInterop.AlraDor {
       }
       // Merging cannot reset a field to its default: a zero Layer or empty LayerName in other
       // leaves this message's value unchanged.
-      if (other.Layer != 0) {
+      if (other.Layer != global::Pro.SerializationInterop.AlraDor.LayerIdentificationOverlay.Types.Layer.VideoInput) {
         Layer = other.Layer;
       }
       if (other.LayerName.Length != 0) {

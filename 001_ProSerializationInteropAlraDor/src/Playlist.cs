@@ -138,7 +138,7 @@ namespace Pro.SerializationInterop.AlraDor {
     /// Enum fields keep whatever number was read, including values not declared in Types.Type, and
     /// write it back unchanged.
     /// </summary>
-    private global::Pro.SerializationInterop.AlraDor.Playlist.Types.Type type_ = 0;
+    private global::Pro.SerializationInterop.AlraDor.Playlist.Types.Type type_ = global::Pro.SerializationInterop.AlraDor.Playlist.Types.Type.Unknown;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public global::Pro.SerializationInterop.AlraDor.Playlist.Types.Type Type {
@@ -244,7 +244,7 @@ namespace Pro.SerializationInterop.AlraDor {
 
     /// <summary>Field number for the "timing" field.</summary>
     public const int TimingFieldNumber = 11;
-    private global::Pro.SerializationInterop.AlraDor.Playlist.Types.TimingType timing_ = 0;
+    private global::Pro.SerializationInterop.AlraDor.Playlist.Types.TimingType timing_ = global::Pro.SerializationInterop.AlraDor.Playlist.Types.TimingType.None;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public global::Pro.SerializationInterop.AlraDor.Playlist.Types.TimingType Timing {
@@ -459,7 +459,7 @@ namespace Pro.SerializationInterop.AlraDor {
       int hash = 1;
       if (uuid_ != null) hash ^= Uuid.GetHashCode();
       if (Name.Length != 0) hash ^= Name.GetHashCode();
-      if (Type != 0) hash ^= Type.GetHashCode();
+      if (Type != global::Pro.SerializationInterop.AlraDor.Playlist.Types.Type.Unknown) hash ^= Type.GetHashCode();
       if (Expanded != false) hash ^= Expanded.GetHashCode();
       if (targetedLayerUuid_ != null) hash ^= TargetedLayerUuid.GetHashCode();
       if (smartDirectoryPath_ != null) hash ^= SmartDirectoryPath.GetHashCode();
@@ -468,7 +468,7 @@ namespace Pro.SerializationInterop.AlraDor {
       hash ^= cues_.GetHashCode();
       hash ^= children_.GetHashCode();
       if (TimecodeEnabled != false) hash ^= TimecodeEnabled.GetHashCode();
-      if (Timing != 0) hash ^= Timing.GetHashCode();
+      if (Timing != global::Pro.SerializationInterop.AlraDor.Playlist.Types.TimingType.None) hash ^= Timing.GetHashCode();
       if (childrenTypeCase_ == ChildrenTypeOneofCase.Playlists) hash ^= Playlists.GetHashCode();
       if (childrenTypeCase_ == ChildrenTypeOneofCase.Items) hash ^= Items.GetHashCode();
       if (linkDataCase_ == LinkDataOneofCase.SmartDirectory) hash ^= SmartDirectory.GetHashCode();
@@ -508,7 +508,7 @@ namespace Pro.SerializationInterop.AlraDor {
         output.WriteString(Name);
       }
       // Written as a varint. 0 (Unknown) is the default and is skipped.
-      if (Type != 0) {
+      if (Type != global::Pro.SerializationInterop.AlraDor.Playlist.Types.Type.Unknown) {
         output.WriteRawTag(24);
         output.WriteEnum((int) Type);
       }
@@ -536,7 +536,7 @@ namespace Pro.SerializationInterop.AlraDor {
         output.WriteRawTag(80);
         output.WriteBool(TimecodeEnabled);
       }
-      if (Timing != 0) {
+      if (Timing != global::Pro.SerializationInterop.AlraDor.Playlist.Types.TimingType.None) {
         output.WriteRawTag(88);
         output.WriteEnum((int) Timing);
       }
@@ -589,7 +589,7 @@ namespace Pro.SerializationInterop.AlraDor {
       if (Name.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Name);
       }
-      if (Type != 0) {
+      if (Type != global::Pro.SerializationInterop.AlraDor.Playlist.Types.Type.Unknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
       }
       if (Expanded != false) {
@@ -611,7 +611,7 @@ namespace Pro.SerializationInterop.AlraDor {
       if (TimecodeEnabled != false) {
         size += 1 + 1;
       }
-      if (Timing != 0) {
+      if (Timing != global::Pro.SerializationInterop.AlraDor.Playlist.Types.TimingType.None) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Timing);
       }
       if (childrenTypeCase_ == ChildrenTypeOneofCase.Playlists) {
@@ -666,7 +666,7 @@ namespace Pro.SerializationInterop.AlraDor {
         Name = other.Name;
       }
       // Type Unknown (0) in other never overwrites a set type.
-      if (other.Type != 0) {
+      if (other.Type != global::Pro.SerializationInterop.AlraDor.Playlist.Types.Type.Unknown) {
         Type = other.Type;
       }
       if (other.Expanded != false) {
@@ -697,7 +697,7 @@ namespace Pro.SerializationInterop.AlraDor {
       if (other.TimecodeEnabled != false) {
         TimecodeEnabled = other.TimecodeEnabled;
       }
-      if (other.Timing != 0) {
+      if (other.Timing != global::Pro.SerializationInterop.AlraDor.Playlist.Types.TimingType.None) {
         Timing = other.Timing;
       }
       // StartupInfo merges field by field; a false TriggerOnStartup in other leaves a true one
@@ -1291,7 +1291,7 @@ namespace Pro.SerializationInterop.AlraDor {
         /// Background encodes to zero bytes, but a Playlist holding it still writes tag 114 with a
         /// zero length, so the case survives a round trip.
         /// </summary>
-        private global::Pro.SerializationInterop.AlraDor.Playlist.Types.FolderDirectory.Types.ImportBehavior importBehavior_ = 0;
+        private global::Pro.SerializationInterop.AlraDor.Playlist.Types.FolderDirectory.Types.ImportBehavior importBehavior_ = global::Pro.SerializationInterop.AlraDor.Playlist.Types.FolderDirectory.Types.ImportBehavior.Background;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public global::Pro.SerializationInterop.AlraDor.Playlist.Types.FolderDirectory.Types.ImportBehavior ImportBehavior {
@@ -1327,7 +1327,7 @@ namespace Pro.SerializationInterop.AlraDor {
         public override int GetHashCode() {
           int hash = 1;
           if (smartDirectory_ != null) hash ^= SmartDirectory.GetHashCode();
-          if (ImportBehavior != 0) hash ^= ImportBehavior.GetHashCode();
+          if (ImportBehavior != global::Pro.SerializationInterop.AlraDor.Playlist.Types.FolderDirectory.Types.ImportBehavior.Background) hash ^= ImportBehavior.GetHashCode();
           if (_unknownFields != null) {
             hash ^= _unknownFields.GetHashCode();
           }
@@ -1347,7 +1347,7 @@ namespace Pro.SerializationInterop.AlraDor {
             output.WriteRawTag(10);
             output.WriteMessage(SmartDirectory);
           }
-          if (ImportBehavior != 0) {
+          if (ImportBehavior != global::Pro.SerializationInterop.AlraDor.Playlist.Types.FolderDirectory.Types.ImportBehavior.Background) {
             // Tag 16 is (2 << 3) | 0, a varint.
             output.WriteRawTag(16);
             output.WriteEnum((int) ImportBehavior);
@@ -1364,7 +1364,7 @@ namespace Pro.SerializationInterop.AlraDor {
           if (smartDirectory_ != null) {
             size += 1 + pb::CodedOutputStream.ComputeMessageSize(SmartDirectory);
           }
-          if (ImportBehavior != 0) {
+          if (ImportBehavior != global::Pro.SerializationInterop.AlraDor.Playlist.Types.FolderDirectory.Types.ImportBehavior.Background) {
             size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ImportBehavior);
           }
           if (_unknownFields != null) {
@@ -1386,7 +1386,7 @@ namespace Pro.SerializationInterop.AlraDor {
             }
             SmartDirectory.MergeFrom(other.SmartDirectory);
           }
-          if (other.ImportBehavior != 0) {
+          if (other.ImportBehavior != global::Pro.SerializationInterop.AlraDor.Playlist.Types.FolderDirectory.Types.ImportBehavior.Background) {
             ImportBehavior = other.ImportBehavior;
           }
           _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

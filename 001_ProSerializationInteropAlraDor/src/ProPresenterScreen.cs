@@ -99,7 +99,7 @@ namespace Pro.SerializationInterop.AlraDor {
 
     /// <summary>Field number for the "screenType" field.</summary>
     public const int ScreenTypeFieldNumber = 2;
-    private global::Pro.SerializationInterop.AlraDor.ProPresenterScreen.Types.ScreenType screenType_ = 0;
+    private global::Pro.SerializationInterop.AlraDor.ProPresenterScreen.Types.ScreenType screenType_ = global::Pro.SerializationInterop.AlraDor.ProPresenterScreen.Types.ScreenType.Unknown;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public global::Pro.SerializationInterop.AlraDor.ProPresenterScreen.Types.ScreenType ScreenType {
@@ -307,7 +307,7 @@ namespace Pro.SerializationInterop.AlraDor {
       // one never set hash alike.
       int hash = 1;
       if (Name.Length != 0) hash ^= Name.GetHashCode();
-      if (ScreenType != 0) hash ^= ScreenType.GetHashCode();
+      if (ScreenType != global::Pro.SerializationInterop.AlraDor.ProPresenterScreen.Types.ScreenType.Unknown) hash ^= ScreenType.GetHashCode();
       if (arrangementCase_ == ArrangementOneofCase.ArrangementSingle) hash ^= ArrangementSingle.GetHashCode();
       if (arrangementCase_ == ArrangementOneofCase.ArrangementCombined) hash ^= ArrangementCombined.GetHashCode();
       if (arrangementCase_ == ArrangementOneofCase.ArrangementEdgeBlend) hash ^= ArrangementEdgeBlend.GetHashCode();
@@ -343,7 +343,7 @@ namespace Pro.SerializationInterop.AlraDor {
       }
       // Unknown (0) is the default and is never written. A reader sees the field as absent and
       // gets 0 back.
-      if (ScreenType != 0) {
+      if (ScreenType != global::Pro.SerializationInterop.AlraDor.ProPresenterScreen.Types.ScreenType.Unknown) {
         output.WriteRawTag(16);
         output.WriteEnum((int) ScreenType);
       }
@@ -394,7 +394,7 @@ namespace Pro.SerializationInterop.AlraDor {
         // length prefixes of enclosing messages.
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Name);
       }
-      if (ScreenType != 0) {
+      if (ScreenType != global::Pro.SerializationInterop.AlraDor.ProPresenterScreen.Types.ScreenType.Unknown) {
         // Enums are sized as signed varints. Stage (2) takes one byte, while a negative number
         // read from input takes ten.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ScreenType);
@@ -438,7 +438,7 @@ namespace Pro.SerializationInterop.AlraDor {
       if (other.Name.Length != 0) {
         Name = other.Name;
       }
-      if (other.ScreenType != 0) {
+      if (other.ScreenType != global::Pro.SerializationInterop.AlraDor.ProPresenterScreen.Types.ScreenType.Unknown) {
         ScreenType = other.ScreenType;
       }
       if (other.backgroundColor_ != null) {

@@ -52,7 +52,7 @@ namespace Pro.SerializationInterop.AlraDor {
                           // A zero criterion adds nothing to the hash. This keeps a default
                           // instance's hash at 1, consistent with Equals treating absent and
                           // Active alike.
-                          if (VisibilityCriterion != 0) hash ^= VisibilityCriterion.GetHashCode();
+                          if (VisibilityCriterion != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.Condition.Types.CaptureSessionVisibility.Types.CaptureSessionVisibilityCriterion.Active) hash ^= VisibilityCriterion.GetHashCode();
                           if (_unknownFields != null) {
                             // Unknown fields are hashed only when present, matching their part in
                             // Equals.
@@ -73,7 +73,7 @@ namespace Pro.SerializationInterop.AlraDor {
                           // Proto3 omits zero values on the wire, so Active (0) is never written.
                           // A reader that sees no field 1 gets Active back, so the round trip
                           // still holds.
-                          if (VisibilityCriterion != 0) {
+                          if (VisibilityCriterion != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.Condition.Types.CaptureSessionVisibility.Types.CaptureSessionVisibilityCriterion.Active) {
                             // Tag 8 is field 1 with varint wire type: (1 << 3) | 0.
                             output.WriteRawTag(8);
                             output.WriteEnum((int) VisibilityCriterion);
@@ -87,7 +87,7 @@ namespace Pro.SerializationInterop.AlraDor {
                         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                         public int CalculateSize() {
                           int size = 0;
-                          if (VisibilityCriterion != 0) {
+                          if (VisibilityCriterion != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.Condition.Types.CaptureSessionVisibility.Types.CaptureSessionVisibilityCriterion.Active) {
                             // Field numbers below 16 need a one-byte tag, hence the 1. Inactive
                             // (1) costs 1 + 1 = 2 bytes in total.
                             size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) VisibilityCriterion);
@@ -105,7 +105,7 @@ namespace Pro.SerializationInterop.AlraDor {
                           if (other == null) {
                             return;
                           }
-                          if (other.VisibilityCriterion != 0) {
+                          if (other.VisibilityCriterion != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.Condition.Types.CaptureSessionVisibility.Types.CaptureSessionVisibilityCriterion.Active) {
                             VisibilityCriterion = other.VisibilityCriterion;
                           }
                           // Only non-zero values in other overwrite this instance. A merge can
@@ -271,7 +271,7 @@ namespace Pro.SerializationInterop.AlraDor {
                           // as a default instance. Equal hashes are allowed here because Equals
                           // still tells the two apart.
                           if (VideoInputIndex != 0) hash ^= VideoInputIndex.GetHashCode();
-                          if (VisibilityCriterion != 0) hash ^= VisibilityCriterion.GetHashCode();
+                          if (VisibilityCriterion != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.Condition.Types.VideoInputVisibility.Types.VideoInputVisibilityCriterion.Active) hash ^= VisibilityCriterion.GetHashCode();
                           if (_unknownFields != null) {
                             hash ^= _unknownFields.GetHashCode();
                           }
@@ -294,7 +294,7 @@ namespace Pro.SerializationInterop.AlraDor {
                             output.WriteRawTag(8);
                             output.WriteInt32(VideoInputIndex);
                           }
-                          if (VisibilityCriterion != 0) {
+                          if (VisibilityCriterion != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.Condition.Types.VideoInputVisibility.Types.VideoInputVisibilityCriterion.Active) {
                             // Tag 16 is field 2 as a varint: (2 << 3) | 0.
                             output.WriteRawTag(16);
                             output.WriteEnum((int) VisibilityCriterion);
@@ -313,7 +313,7 @@ namespace Pro.SerializationInterop.AlraDor {
                             // 1 + 1 = 2 bytes, while index -1 costs 1 + 10 = 11.
                             size += 1 + pb::CodedOutputStream.ComputeInt32Size(VideoInputIndex);
                           }
-                          if (VisibilityCriterion != 0) {
+                          if (VisibilityCriterion != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.Condition.Types.VideoInputVisibility.Types.VideoInputVisibilityCriterion.Active) {
                             size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) VisibilityCriterion);
                           }
                           if (_unknownFields != null) {
@@ -334,7 +334,7 @@ namespace Pro.SerializationInterop.AlraDor {
                           if (other.VideoInputIndex != 0) {
                             VideoInputIndex = other.VideoInputIndex;
                           }
-                          if (other.VisibilityCriterion != 0) {
+                          if (other.VisibilityCriterion != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.Condition.Types.VideoInputVisibility.Types.VideoInputVisibilityCriterion.Active) {
                             // As with the index, a zero criterion in other is indistinguishable
                             // from an absent one, so merging cannot turn Inactive back into
                             // Active.
@@ -565,13 +565,13 @@ namespace Pro.SerializationInterop.AlraDor {
                 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
                 public override int GetHashCode() {
                   int hash = 1;
-                  if (SourceSlide != 0) hash ^= SourceSlide.GetHashCode();
-                  if (SourceOption != 0) hash ^= SourceOption.GetHashCode();
+                  if (SourceSlide != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.SlideSourceType.CurrentSlide) hash ^= SourceSlide.GetHashCode();
+                  if (SourceOption != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.SlideText.Types.TextSourceOption.Text) hash ^= SourceOption.GetHashCode();
                   if (PreserveNotesFormat != false) hash ^= PreserveNotesFormat.GetHashCode();
                   // An empty string is skipped, mirroring WriteTo, so a default instance and one
                   // with NameToMatch = "" hash alike.
                   if (NameToMatch.Length != 0) hash ^= NameToMatch.GetHashCode();
-                  if (ElementTextTransform != 0) hash ^= ElementTextTransform.GetHashCode();
+                  if (ElementTextTransform != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.AlternateElementText.Types.TextTransformOption.None) hash ^= ElementTextTransform.GetHashCode();
                   if (_unknownFields != null) {
                     hash ^= _unknownFields.GetHashCode();
                   }
@@ -589,11 +589,11 @@ namespace Pro.SerializationInterop.AlraDor {
                 public void WriteTo(pb::CodedOutputStream output) {
                   // Tag 8 is field 1 as a varint. SourceSlide is omitted when it holds the enum's
                   // zero value.
-                  if (SourceSlide != 0) {
+                  if (SourceSlide != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.SlideSourceType.CurrentSlide) {
                     output.WriteRawTag(8);
                     output.WriteEnum((int) SourceSlide);
                   }
-                  if (SourceOption != 0) {
+                  if (SourceOption != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.SlideText.Types.TextSourceOption.Text) {
                     // Tag 16 is field 2 as a varint. A zero SourceOption is left off the wire.
                     output.WriteRawTag(16);
                     output.WriteEnum((int) SourceOption);
@@ -610,7 +610,7 @@ namespace Pro.SerializationInterop.AlraDor {
                     output.WriteRawTag(34);
                     output.WriteString(NameToMatch);
                   }
-                  if (ElementTextTransform != 0) {
+                  if (ElementTextTransform != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.AlternateElementText.Types.TextTransformOption.None) {
                     // Tag 40 is field 5 as a varint. The member is marked obsolete but is still
                     // written, compared and hashed like any other field.
                     output.WriteRawTag(40);

@@ -126,7 +126,7 @@ public sealed partial class Slide : pb::IMessage<Slide> {
                       /// <summary>
                       /// Zero is HasTimeRemaining, the value an unset field reads as.
                       /// </summary>
-                      private global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.Condition.Types.VideoCountdownVisibility.Types.VideoCountdownVisibilityCriterion visibilityCriterion_ = 0;
+                      private global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.Condition.Types.VideoCountdownVisibility.Types.VideoCountdownVisibilityCriterion visibilityCriterion_ = global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.Condition.Types.VideoCountdownVisibility.Types.VideoCountdownVisibilityCriterion.HasTimeRemaining;
 
                       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                       [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
@@ -225,7 +225,7 @@ public sealed partial class Slide : pb::IMessage<Slide> {
                         // Skipping zero keeps the hash of a default instance at 1. Equal messages
                         // still hash alike, because Equals compares the same criterion and unknown
                         // fields.
-                        if (VisibilityCriterion != 0) hash ^= VisibilityCriterion.GetHashCode();
+                        if (VisibilityCriterion != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.Condition.Types.VideoCountdownVisibility.Types.VideoCountdownVisibilityCriterion.HasTimeRemaining) hash ^= VisibilityCriterion.GetHashCode();
                         if (_unknownFields != null) {
                           hash ^= _unknownFields.GetHashCode();
                         }
@@ -248,7 +248,7 @@ public sealed partial class Slide : pb::IMessage<Slide> {
                         // Zero (HasTimeRemaining) is the default and is never written. A reader
                         // that finds no field 1 gets the same zero back, so the default costs no
                         // bytes.
-                        if (VisibilityCriterion != 0) {
+                        if (VisibilityCriterion != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.Condition.Types.VideoCountdownVisibility.Types.VideoCountdownVisibilityCriterion.HasTimeRemaining) {
                           output.WriteRawTag(8);
                           output.WriteEnum((int) VisibilityCriterion);
                         }
@@ -264,7 +264,7 @@ public sealed partial class Slide : pb::IMessage<Slide> {
                       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
                       public int CalculateSize() {
                         int size = 0;
-                        if (VisibilityCriterion != 0) {
+                        if (VisibilityCriterion != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.Condition.Types.VideoCountdownVisibility.Types.VideoCountdownVisibilityCriterion.HasTimeRemaining) {
                           // This must agree byte for byte with WriteTo. One byte covers tag 8,
                           // plus the varint length of the value: Looping (4) gives 1 + 1 = 2
                           // bytes. A negative value takes 1 + 10, because negative ints are
@@ -288,7 +288,7 @@ public sealed partial class Slide : pb::IMessage<Slide> {
                         // A zero in the source cannot be told apart from an unset field. Merging
                         // can therefore never reset this field back to HasTimeRemaining; only
                         // non-zero values overwrite.
-                        if (other.VisibilityCriterion != 0) {
+                        if (other.VisibilityCriterion != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.Condition.Types.VideoCountdownVisibility.Types.VideoCountdownVisibilityCriterion.HasTimeRemaining) {
                           VisibilityCriterion = other.VisibilityCriterion;
                         }
                         // Unknown fields from both sides are combined, not replaced.
@@ -352,7 +352,7 @@ public sealed partial class Slide : pb::IMessage<Slide> {
                       private static readonly pb::MessageParser<AudioCountdownVisibility> _parser = new pb::MessageParser<AudioCountdownVisibility>(() => new AudioCountdownVisibility());
                       /// <summary>Field number for the "visibility_criterion" field.</summary>
                       public const int VisibilityCriterionFieldNumber = 1;
-                      private global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.Condition.Types.AudioCountdownVisibility.Types.AudioCountdownVisibilityCriterion visibilityCriterion_ = 0;
+                      private global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.Condition.Types.AudioCountdownVisibility.Types.AudioCountdownVisibilityCriterion visibilityCriterion_ = global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.Condition.Types.AudioCountdownVisibility.Types.AudioCountdownVisibilityCriterion.HasTimeRemaining;
 
                       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                       [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
@@ -436,7 +436,7 @@ public sealed partial class Slide : pb::IMessage<Slide> {
                       public override int GetHashCode() {
                         int hash = 1;
                         // A default instance hashes to 1, and zero adds nothing to the hash.
-                        if (VisibilityCriterion != 0) hash ^= VisibilityCriterion.GetHashCode();
+                        if (VisibilityCriterion != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.Condition.Types.AudioCountdownVisibility.Types.AudioCountdownVisibilityCriterion.HasTimeRemaining) hash ^= VisibilityCriterion.GetHashCode();
                         if (_unknownFields != null) {
                           hash ^= _unknownFields.GetHashCode();
                         }
@@ -456,7 +456,7 @@ public sealed partial class Slide : pb::IMessage<Slide> {
                       public void WriteTo(pb::CodedOutputStream output) {
                         // The default zero is omitted from the output, and readers restore it by
                         // default.
-                        if (VisibilityCriterion != 0) {
+                        if (VisibilityCriterion != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.Condition.Types.AudioCountdownVisibility.Types.AudioCountdownVisibilityCriterion.HasTimeRemaining) {
                           output.WriteRawTag(8);
                           output.WriteEnum((int) VisibilityCriterion);
                         }
@@ -470,7 +470,7 @@ public sealed partial class Slide : pb::IMessage<Slide> {
                       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
                       public int CalculateSize() {
                         int size = 0;
-                        if (VisibilityCriterion != 0) {
+                        if (VisibilityCriterion != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.Condition.Types.AudioCountdownVisibility.Types.AudioCountdownVisibilityCriterion.HasTimeRemaining) {
                           // This must match WriteTo: one tag byte plus the enum's varint length,
                           // e.g. NotLooping (5) gives 2 bytes.
                           size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) VisibilityCriterion);
@@ -490,7 +490,7 @@ public sealed partial class Slide : pb::IMessage<Slide> {
                         }
                         // Zero in the source never overwrites, so merging cannot restore the
                         // default.
-                        if (other.VisibilityCriterion != 0) {
+                        if (other.VisibilityCriterion != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.Condition.Types.AudioCountdownVisibility.Types.AudioCountdownVisibilityCriterion.HasTimeRemaining) {
                           VisibilityCriterion = other.VisibilityCriterion;
                         }
                         _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -549,7 +549,7 @@ public sealed partial class Slide : pb::IMessage<Slide> {
                       private pb::UnknownFieldSet _unknownFields;
                       /// <summary>Field number for the "visibility_criterion" field.</summary>
                       public const int VisibilityCriterionFieldNumber = 1;
-                      private global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.Condition.Types.CaptureSessionVisibility.Types.CaptureSessionVisibilityCriterion visibilityCriterion_ = 0;
+                      private global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.Condition.Types.CaptureSessionVisibility.Types.CaptureSessionVisibilityCriterion visibilityCriterion_ = global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.Condition.Types.CaptureSessionVisibility.Types.CaptureSessionVisibilityCriterion.Active;
 
                       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                       [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]

@@ -430,7 +430,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 /// 0 is the enum default. It is never written, so a zero value and an absent field
                 /// read back the same.
                 /// </summary>
-                private global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.RSSFeed.Types.ContentType content_ = 0;
+                private global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.RSSFeed.Types.ContentType content_ = global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.RSSFeed.Types.ContentType.TitleOnly;
 
                 /// <summary>Field number for the "text_delimiter" field.</summary>
                 public const int TextDelimiterFieldNumber = 3;
@@ -547,7 +547,7 @@ namespace Pro.SerializationInterop.AlraDor {
                   // Contributions are combined with XOR, starting from 1.
                   int hash = 1;
                   if (url_ != null) hash ^= Url.GetHashCode();
-                  if (Content != 0) hash ^= Content.GetHashCode();
+                  if (Content != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.RSSFeed.Types.ContentType.TitleOnly) hash ^= Content.GetHashCode();
                   if (TextDelimiter.Length != 0) hash ^= TextDelimiter.GetHashCode();
                   if (_unknownFields != null) {
                     hash ^= _unknownFields.GetHashCode();
@@ -576,7 +576,7 @@ namespace Pro.SerializationInterop.AlraDor {
                     output.WriteRawTag(10);
                     output.WriteMessage(Url);
                   }
-                  if (Content != 0) {
+                  if (Content != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.RSSFeed.Types.ContentType.TitleOnly) {
                     output.WriteRawTag(16);
                     output.WriteEnum((int) Content);
                   }
@@ -596,7 +596,7 @@ namespace Pro.SerializationInterop.AlraDor {
                   if (url_ != null) {
                     size += 1 + pb::CodedOutputStream.ComputeMessageSize(Url);
                   }
-                  if (Content != 0) {
+                  if (Content != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.RSSFeed.Types.ContentType.TitleOnly) {
                     size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Content);
                   }
                   if (TextDelimiter.Length != 0) {
@@ -620,7 +620,7 @@ namespace Pro.SerializationInterop.AlraDor {
                     }
                     Url.MergeFrom(other.Url);
                   }
-                  if (other.Content != 0) {
+                  if (other.Content != global::Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.RSSFeed.Types.ContentType.TitleOnly) {
                     Content = other.Content;
                   }
                   if (other.TextDelimiter.Length != 0) {

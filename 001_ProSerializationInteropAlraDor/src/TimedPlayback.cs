@@ -372,7 +372,7 @@ namespace Pro.SerializationInterop.AlraDor {
           int hash = 1;
           hash ^= sequence_.GetHashCode();
           // A ContentDestination of 0 is left out of the hash, in line with it not being written.
-          if (ContentDestination != 0) hash ^= ContentDestination.GetHashCode();
+          if (ContentDestination != global::Pro.SerializationInterop.AlraDor.Action.Types.ContentDestination.Global) hash ^= ContentDestination.GetHashCode();
           hash ^= presentations_.GetHashCode();
           if (playlist_ != null) hash ^= Playlist.GetHashCode();
           if (_unknownFields != null) {
@@ -394,7 +394,7 @@ namespace Pro.SerializationInterop.AlraDor {
           // one packed block.
           sequence_.WriteTo(output, _repeated_sequence_codec);
           // Tag 16 is field 2 with wire type 0 (varint): 2 << 3 | 0.
-          if (ContentDestination != 0) {
+          if (ContentDestination != global::Pro.SerializationInterop.AlraDor.Action.Types.ContentDestination.Global) {
             output.WriteRawTag(16);
             output.WriteEnum((int) ContentDestination);
           }
@@ -415,7 +415,7 @@ namespace Pro.SerializationInterop.AlraDor {
           // The repeated field's size comes from the same codec WriteTo uses, so the two stay in
           // step.
           size += sequence_.CalculateSize(_repeated_sequence_codec);
-          if (ContentDestination != 0) {
+          if (ContentDestination != global::Pro.SerializationInterop.AlraDor.Action.Types.ContentDestination.Global) {
             size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ContentDestination);
           }
           size += presentations_.CalculateSize(_repeated_presentations_codec);
@@ -439,7 +439,7 @@ namespace Pro.SerializationInterop.AlraDor {
           sequence_.Add(other.sequence_);
           // A zero destination in other is skipped, so merging cannot reset a set destination to
           // 0.
-          if (other.ContentDestination != 0) {
+          if (other.ContentDestination != global::Pro.SerializationInterop.AlraDor.Action.Types.ContentDestination.Global) {
             ContentDestination = other.ContentDestination;
           }
           // Presentations are appended the same way, with no check for duplicates.
@@ -727,7 +727,7 @@ namespace Pro.SerializationInterop.AlraDor {
               // values. NaN differs from 0D, so it is hashed and written.
               if (Time != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Time);
               if (triggerSource_ != null) hash ^= TriggerSource.GetHashCode();
-              if (ContentDestination != 0) hash ^= ContentDestination.GetHashCode();
+              if (ContentDestination != global::Pro.SerializationInterop.AlraDor.Action.Types.ContentDestination.Global) hash ^= ContentDestination.GetHashCode();
               // Only the active oneof member is hashed, because its getter is the only one that is
               // non-null.
               if (itemCase_ == ItemOneofCase.Cue) hash ^= Cue.GetHashCode();
@@ -766,7 +766,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 output.WriteRawTag(26);
                 output.WriteMessage(TriggerSource);
               }
-              if (ContentDestination != 0) {
+              if (ContentDestination != global::Pro.SerializationInterop.AlraDor.Action.Types.ContentDestination.Global) {
                 // Tag 32 is field 4 as a varint: 4 << 3 | 0 = 32.
                 output.WriteRawTag(32);
                 output.WriteEnum((int) ContentDestination);
@@ -812,7 +812,7 @@ namespace Pro.SerializationInterop.AlraDor {
               if (triggerSource_ != null) {
                 size += 1 + pb::CodedOutputStream.ComputeMessageSize(TriggerSource);
               }
-              if (ContentDestination != 0) {
+              if (ContentDestination != global::Pro.SerializationInterop.AlraDor.Action.Types.ContentDestination.Global) {
                 size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ContentDestination);
               }
               if (itemCase_ == ItemOneofCase.Cue) {
@@ -858,7 +858,7 @@ namespace Pro.SerializationInterop.AlraDor {
                 TriggerSource.MergeFrom(other.TriggerSource);
               }
               // The zero destination is the unset value and is not merged over a set one.
-              if (other.ContentDestination != 0) {
+              if (other.ContentDestination != global::Pro.SerializationInterop.AlraDor.Action.Types.ContentDestination.Global) {
                 ContentDestination = other.ContentDestination;
               }
               // A zero EndTime in other is treated as unset and leaves this item's EndTime in
