@@ -1538,8 +1538,8 @@ namespace Pro.SerializationInterop.AlraDor {
             if (requestCase_ == RequestOneofCase.PropRequest) {
               // From field 16 on, the tag no longer fits in one byte. (16 << 3) | 2 = 130 is
               // written as the varint pair 130, 1: the low seven bits are 2, plus the continuation
-              // bit 128, giving 130; then 130 >> 7 = 1. That the first byte also reads 130 is a
-              // coincidence of this one field. Every request from here to field 25 takes a
+              // bit 128, giving 130; then 130 >> 7 = 1. For every tag from 128 to 255 the first byte
+              // reads the tag itself. Every request from here to field 25 takes a
               // two-byte tag.
               output.WriteRawTag(130, 1);
               output.WriteMessage(PropRequest);
