@@ -168,6 +168,7 @@ namespace Pro.SerializationInterop.Tests
             Assert.Equal(ContentProvider.GetItemList.Types.Result.ResultOneofCase.Partial, decoded.ResultCase);
             Assert.Equal(ContentProvider.Item.ItemOneofCase.Resource, decoded.Partial.Items[2].ItemCase);
             Assert.False(decoded.Partial.Items[0].HasThumbnail);
+            Assert.Equal(new byte[] { 8, 2 }, new ContentProvider.GetItemList.Types.Result.Types.Partial { ItemType = ContentProvider.ItemType.Presentation }.ToByteArray());
 
             var imported = new ContentProvider.ImportPresentation.Types.Result
             {

@@ -1084,10 +1084,10 @@ namespace ContentProvider {
             /// <summary>Field number for the "item_type" field.</summary>
             public const int ItemTypeFieldNumber = 1;
             /// <summary>
-            /// ItemType.Presentation is the default value and is never written to the wire. A
-            /// reader cannot tell it apart from a batch where the item type was left unset.
+            /// ItemType.Unspecified, the descriptor's proto3 zero, is the default value and is
+            /// never written to the wire.
             /// </summary>
-            private global::ContentProvider.ItemType itemType_ = global::ContentProvider.ItemType.Presentation;
+            private global::ContentProvider.ItemType itemType_ = global::ContentProvider.ItemType.Unspecified;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
             public global::ContentProvider.ItemType ItemType {
@@ -1161,9 +1161,9 @@ namespace ContentProvider {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
             public override int GetHashCode() {
               int hash = 1;
-              // Presentation is skipped here to match WriteTo. This keeps the hash consistent with
+              // Unspecified is skipped here to match WriteTo. This keeps the hash consistent with
               // Equals for the default value.
-              if (ItemType != global::ContentProvider.ItemType.Presentation) hash ^= ItemType.GetHashCode();
+              if (ItemType != global::ContentProvider.ItemType.Unspecified) hash ^= ItemType.GetHashCode();
               hash ^= items_.GetHashCode();
               if (Restart != false) hash ^= Restart.GetHashCode();
               if (HasMore != false) hash ^= HasMore.GetHashCode();
@@ -1182,8 +1182,8 @@ namespace ContentProvider {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
             public void WriteTo(pb::CodedOutputStream output) {
-              // Tag 8 is field 1 as a varint. The field is left out when it equals Presentation.
-              if (ItemType != global::ContentProvider.ItemType.Presentation) {
+              // Tag 8 is field 1 as a varint. The field is left out when it equals Unspecified.
+              if (ItemType != global::ContentProvider.ItemType.Unspecified) {
                 output.WriteRawTag(8);
                 output.WriteEnum((int) ItemType);
               }
@@ -1205,7 +1205,7 @@ namespace ContentProvider {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
             public int CalculateSize() {
               int size = 0;
-              if (ItemType != global::ContentProvider.ItemType.Presentation) {
+              if (ItemType != global::ContentProvider.ItemType.Unspecified) {
                 size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ItemType);
               }
               size += items_.CalculateSize(_repeated_items_codec);
@@ -1227,9 +1227,9 @@ namespace ContentProvider {
               if (other == null) {
                 return;
               }
-              // An incoming Presentation is treated as unset, so merging cannot overwrite a
-              // non-default ItemType back to Presentation.
-              if (other.ItemType != global::ContentProvider.ItemType.Presentation) {
+              // An incoming Unspecified is treated as unset, so merging cannot overwrite a
+              // set ItemType back to Unspecified.
+              if (other.ItemType != global::ContentProvider.ItemType.Unspecified) {
                 ItemType = other.ItemType;
               }
               // The items from other are appended, so merged batches add up in order without
